@@ -1,0 +1,158 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Tendcloud.Tenddata
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.tendcloud.tenddata']/class[@name='Order']"
+	[global::Android.Runtime.Register ("com/tendcloud/tenddata/Order", DoNotGenerateAcw=true)]
+	public class Order : global::Org.Json.JSONObject
+	{
+		[global::Android.Runtime.Register ("keyCurrencyType")]
+		public const string KeyCurrencyType = "keyCurrencyType";
+
+		[global::Android.Runtime.Register ("keyOrderDetail")]
+		public const string KeyOrderDetail = "keyOrderDetail";
+
+		[global::Android.Runtime.Register ("keyOrderId")]
+		public const string KeyOrderId = "keyOrderId";
+
+		[global::Android.Runtime.Register ("keyTotalPrice")]
+		public const string KeyTotalPrice = "keyTotalPrice";
+
+		internal new static IntPtr java_class_handle;
+		internal  static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/tendcloud/tenddata/Order", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (Order); }
+		}
+
+		 protected Order (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static Delegate cb_addItem_Ljava_lang_String_Ljava_lang_String_II;
+#pragma warning disable 0169
+		static Delegate GetAddItem_Ljava_lang_String_Ljava_lang_String_IIHandler ()
+		{
+			if (cb_addItem_Ljava_lang_String_Ljava_lang_String_II == null)
+				cb_addItem_Ljava_lang_String_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, int, int, IntPtr>)n_AddItem_Ljava_lang_String_Ljava_lang_String_II);
+			return cb_addItem_Ljava_lang_String_Ljava_lang_String_II;
+		}
+
+		static IntPtr n_AddItem_Ljava_lang_String_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3)
+		{
+			Order __this = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddItem (p0, p1, p2, p3));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_addItem_Ljava_lang_String_Ljava_lang_String_II;
+		[global::Android.Runtime.Register ("addItem", "(Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;", "GetAddItem_Ljava_lang_String_Ljava_lang_String_IIHandler")]
+		public virtual unsafe Com.Tendcloud.Tenddata.Order AddItem (string p0, string p1, int p2, int p3)
+		{
+			if (id_addItem_Ljava_lang_String_Ljava_lang_String_II == IntPtr.Zero)
+				id_addItem_Ljava_lang_String_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "addItem", "(Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+Com.Tendcloud.Tenddata.Order __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (JNIEnv.CallObjectMethod  (Handle, id_addItem_Ljava_lang_String_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addItem", "(Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		static Delegate cb_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
+#pragma warning disable 0169
+		static Delegate GetAddItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IIHandler ()
+		{
+			if (cb_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II == null)
+				cb_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, int, int, IntPtr>)n_AddItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II);
+			return cb_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
+		}
+
+		static IntPtr n_AddItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, int p3, int p4)
+		{
+			Order __this = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.AddItem (p0, p1, p2, p3, p4));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II;
+		[global::Android.Runtime.Register ("addItem", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;", "GetAddItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_IIHandler")]
+		public virtual unsafe Com.Tendcloud.Tenddata.Order AddItem (string p0, string p1, string p2, int p3, int p4)
+		{
+			if (id_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II == IntPtr.Zero)
+				id_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "addItem", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+Com.Tendcloud.Tenddata.Order __ret;
+				if (GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (JNIEnv.CallObjectMethod  (Handle, id_addItem_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addItem", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;II)Lcom/tendcloud/tenddata/Order;"), __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		static IntPtr id_createOrder_Ljava_lang_String_ILjava_lang_String_;
+		[global::Android.Runtime.Register ("createOrder", "(Ljava/lang/String;ILjava/lang/String;)Lcom/tendcloud/tenddata/Order;", "")]
+		public static unsafe Com.Tendcloud.Tenddata.Order CreateOrder (string p0, int p1, string p2)
+		{
+			if (id_createOrder_Ljava_lang_String_ILjava_lang_String_ == IntPtr.Zero)
+				id_createOrder_Ljava_lang_String_ILjava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "createOrder", "(Ljava/lang/String;ILjava/lang/String;)Lcom/tendcloud/tenddata/Order;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+			Com.Tendcloud.Tenddata.Order __ret = global::Java.Lang.Object.GetObject<Com.Tendcloud.Tenddata.Order> (JNIEnv.CallStaticObjectMethod  (class_ref, id_createOrder_Ljava_lang_String_ILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+	}
+}

@@ -1,0 +1,9 @@
+namespace TradeChat.Views.Controls
+{
+    public interface IPlayDiSound
+    {
+        void LoadSoundDi();
+
+        void PlaySound(string filename);
+    }
+}

@@ -1,0 +1,7 @@
+namespace TradeChat.Views.Controls
+{
+    public interface ITakeScreenShot
+    {
+        byte[] TakeScreenShotAsync();
+    }
+}

@@ -1,0 +1,99 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+using Android.Widget;
+using Com.Galrobex.Aidl;
+using Com.Galrobex.Command;
+using Com.Galrobex.Service;
+using System;
+using System.Text;
+
+namespace TradeChat.Droid.Controls.PrinterService
+{
+	[BroadcastReceiver]
+	[IntentFilter(new string[] { "action.device.real.status", GpCom.ACTION_RECEIPT_RESPONSE, GpCom.ACTION_LABEL_RESPONSE })]
+	public class MainDeviceBootReceiver : BroadcastReceiver
+	{
+		int mPrinterIndex;
+		static int MAIN_QUERY_PRINTER_STATUS = 0xfe;
+		static int REQUEST_PRINT_LABEL = 0xfd;
+		static int REQUEST_PRINT_RECEIPT = 0xfc;
+
+
+
+		public override void OnReceive(Context context, Android.Content.Intent intent)
+		{
+			string action = intent.Action;
+			Log.Debug("TAG", action);
+			if (action == "action.device.real.status")
+			{
+				//查询打印机实时状态 
+				int requestCode = intent.GetIntExtra(GpCom.EXTRA_PRINTER_REQUEST_CODE, -1);
+				if (requestCode == MAIN_QUERY_PRINTER_STATUS)
+				{
+					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					string str;
+					if (status == GpCom.STATE_NO_ERR)
+					{
+						str = "打印机正常";
+					}
+					else
+					{
+						str = "打印机 ";
+						if ((byte)(status & GpCom.STATE_OFFLINE) > 0)
+						{
+							str += "脱机";
+						}
+						if ((byte)(status & GpCom.STATE_PAPER_ERR) > 0)
+						{
+							str += "缺纸";
+						}
+						if ((byte)(status & GpCom.STATE_COVER_OPEN) > 0)
+						{
+							str += "打印机开盖";
+						}
+						if ((byte)(status & GpCom.STATE_ERR_OCCURS) > 0)
+						{
+							str += "打印机出错";
+						}
+						if ((byte)(status & GpCom.STATE_TIMES_OUT) > 0)
+						{
+							str += "查询超时";
+						}
+					}
+					Toast.MakeText(Android.App.Application.Context, "打印机：" + mPrinterIndex + " 状态：" + str, ToastLength.Short).Show();
+				}
+				else if (requestCode == REQUEST_PRINT_LABEL)
+				{
+					//判断是否打印成功
+					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					if (status != GpCom.STATE_NO_ERR)
+					{
+						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
+					}
+				}
+				else if (requestCode == REQUEST_PRINT_RECEIPT)
+				{
+					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					if (status != GpCom.STATE_NO_ERR)
+					{
+						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
+					}
+				}
+			}
+			else if (action.Equals(GpCom.ACTION_RECEIPT_RESPONSE))
+			{
+			}
+			else if (action.Equals(GpCom.ACTION_LABEL_RESPONSE))
+			{
+				byte[] data = intent.GetByteArrayExtra(GpCom.EXTRA_PRINTER_LABEL_RESPONSE);
+				int cnt = intent.GetIntExtra(GpCom.EXTRA_PRINTER_LABEL_RESPONSE_CNT, 0x01);
+				string str = Encoding.ASCII.GetString(data);
+				Log.Debug("LABEL RESPONSE", str);
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using Android.Graphics;
+using Java.IO;
+using Xamarin.Forms;
+using TradeChat.Views.Controls;
+using TradeChat.Droid.Controls;
+
+[assembly: Dependency(typeof(Picture_Droid))]
+namespace TradeChat.Droid.Controls
+{
+	public class Picture_Droid : IPicture
+	{
+		public void SavePictureToDisk(string filename, byte[] imageData)
+		{
+		}
+	}
+
+}
