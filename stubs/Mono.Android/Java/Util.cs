@@ -18,7 +18,7 @@ namespace Java.Util
 	}
 
 	/// <summary>A java.util.Vector: its elements are Java-side values (see JavaVM).</summary>
-	[Register ("java/util/Vector", DoNotGenerateAcw = true), JavaClass ("java/util/Vector")]
+	[Register ("java/util/Vector", DoNotGenerateAcw = true), JavaClass ("java/util/Vector", "java/util/List", "java/util/Collection")]
 	public partial class Vector : Java.Lang.Object
 	{
 		readonly List<object> items = new List<object> ();
@@ -29,7 +29,7 @@ namespace Java.Util
 		[Register ("clear", "()V", "")] public void Clear () { lock (items) items.Clear (); }
 	}
 
-	[Register ("java/util/Hashtable", DoNotGenerateAcw = true), JavaClass ("java/util/Hashtable")]
+	[Register ("java/util/Hashtable", DoNotGenerateAcw = true), JavaClass ("java/util/Hashtable", "java/util/Map")]
 	public partial class Hashtable : Java.Lang.Object
 	{
 		public Hashtable () { }

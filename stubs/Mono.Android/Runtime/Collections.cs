@@ -9,7 +9,7 @@ using System.Xml;
 
 namespace Android.Runtime
 {
-	[Register ("java/util/ArrayList", DoNotGenerateAcw = true), JavaClass ("java/util/ArrayList")]
+	[Register ("java/util/ArrayList", DoNotGenerateAcw = true), JavaClass ("java/util/ArrayList", "java/util/List", "java/util/Collection")]
 	public partial class JavaList : Java.Lang.Object, IList
 	{
 		internal readonly List<object> items = new List<object> ();
@@ -74,7 +74,7 @@ namespace Android.Runtime
 		public static IntPtr ToLocalJniHandle (IList<T> value) => value == null ? IntPtr.Zero : JNIEnv.NewArray (value.ToArray ());
 	}
 
-	[Register ("java/util/HashMap", DoNotGenerateAcw = true), JavaClass ("java/util/HashMap")]
+	[Register ("java/util/HashMap", DoNotGenerateAcw = true), JavaClass ("java/util/HashMap", "java/util/Map")]
 	public partial class JavaDictionary : Java.Lang.Object, IDictionary
 	{
 		internal readonly Dictionary<object, object> map = new Dictionary<object, object> ();

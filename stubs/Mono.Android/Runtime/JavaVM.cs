@@ -10,7 +10,9 @@
 //   * GenericJavaObject serves every bound class that has no Java-side class: constructors succeed, fields and get/set
 //     (is/set) pairs keep values, enum constants are answered by name, other methods return their type's default.
 //
-// Writing a Java-side class (e.g. in stubs/JavaSdk):   [JavaClass ("com/x/Foo")] public class Foo { ... }
+// Writing a Java-side class (e.g. in stubs/JavaSdk):   [JavaClass ("com/x/Foo", "com/x/IBar")] public class Foo { ... }
+//   * the attribute names the Java class, then any Java interfaces/superclasses it implements beyond those of the
+//     bound C# type of the same name (so the object can be wrapped as, and is an instance of, com/x/IBar);
 //   * constructors are its public constructors; methods are its public methods named exactly like the Java method
 //     (static for static ones); fields are public fields or properties named like the Java field;
 //   * parameter and result types follow the JNI signature: Z bool, B sbyte (or byte), C char, S short, I int, J long,
@@ -19,6 +21,8 @@
 //     Java.Lang.Object subclass such as Android.Content.Context or Java.Util.Vector); overloads are told apart by these;
 //   * what it lacks behaves as in GenericJavaObject. A Java exception is thrown as a Java.Lang.Throwable (e.g.
 //     new Java.IO.IOException ("...")); other exceptions reach the binding code mapped to their Java counterpart;
+//   * a constant of a bound enum that no Java-side class serves is JavaVM.EnumConstant ("com/x/Foo$MODE", "ON"), a
+//     GenericJavaObject whose EnumName is "ON": the object that the binding's Foo.MODE.On stands for;
 //   * it calls back into any Java object (e.g. a C# listener) with JavaVM.Call (obj, "onDone", "(I)V", 5).
 using System;
 using System.Collections;
@@ -384,6 +388,9 @@ namespace Android.Runtime
 				return c.Constants;
 			}
 		}
+
+		/// <summary>The constant `name` of the enum class `className` (for Java-side classes).</summary>
+		public static object EnumConstant (string className, string name) => EnumConstant (GetClass (className), name);
 
 		static object EnumConstant (JClass c, string name)
 		{
