@@ -412,7 +412,7 @@ namespace TradeChat.Views
             var btnLink = new CustomPopButton("a_2_27.png", "去连接", () =>
             {               
                 Popup_Main.Hide();
-                Navigation.PushModalAsync(new PrinterLinkPage(product_List: product_List,isProductCheck:true),false);
+                Navigation.PushModalAsync(new PrinterLinkPage(productList: product_List, isPrintStoreQty: true),false);
                 
                
             })

@@ -32,9 +32,12 @@ namespace TradeChat.Views
             {
                 new SettingModel("账号",tel,""),
                 new SettingModel("员工管理","",""),
+                new SettingModel("会员管理","",""),
                 new SettingModel("门店管理","",""),
                 new SettingModel("切换门店",App.UserInfo.ShopName,""),
                 new SettingModel("店铺信息","",""),
+                new SettingModel("店铺二维码","",""),
+                new SettingModel("云同步","",""),
             };
             StackLayout stackLayout = new StackLayout()
             {
@@ -200,6 +203,9 @@ namespace TradeChat.Views
                                 }
                                 Navigation.PushModalAsync(new ShopInfoPage(), false);
                                 break;
+                            case "会员管理": if (!Utils.isFastClick()) Navigation.PushModalAsync(new PageMember(), false); break;
+                            case "店铺二维码": if (!Utils.isFastClick()) Navigation.PushModalAsync(new ShowQRCodePage("店铺二维码"), false); break;
+                            case "云同步": if (!Utils.isFastClick()) Navigation.PushModalAsync(new CloudSyncPage(), false); break;
                             default:
                                 break;
                         }
@@ -211,6 +217,7 @@ namespace TradeChat.Views
             List<SettingModel> list2 = new List<SettingModel>();
             list2.Add(new SettingModel("蓝牙连接打印机", "", ""));
             list2.Add(new SettingModel("打印机设置", "", ""));
+            list2.Add(new SettingModel("标签内容", "", ""));
             list2.Add(new SettingModel("购买打印机", "", ""));
             StackLayout st2 = new StackLayout()
             {
@@ -266,6 +273,7 @@ namespace TradeChat.Views
                                 }
                                 Navigation.PushModalAsync(new PrinterSetPage(), false);
                                 break;
+                            case "标签内容": if (!Utils.isFastClick()) Navigation.PushModalAsync(new TagContentPage(), false); break;
                             case "购买打印机":
                                 if (Utils.isFastClick())
                                 {

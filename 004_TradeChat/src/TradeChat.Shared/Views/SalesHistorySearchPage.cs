@@ -161,11 +161,11 @@ namespace TradeChat.Views
 
         public void CallBackGetOrderDetailToPrint(OrderDetailResp resp)
         {
-            int printerStatus = DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterConnectionStatus();//获取打印机状态码
+            int printerStatus = DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterConnectionStatus(0);//获取打印机状态码
 
             if (printerStatus == 3)
             {
-                if (DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterCommandType() == 1)
+                if (DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterCommandType(0) == 1)
                 {
                     DisplayAlert("提示", "打印机现在处于标签模式，无法打印票据，请切换到票据模式后再打印票据！", "确定");
                     return;

@@ -8,7 +8,7 @@ namespace TradeChat.Helper
 {
     public class HttpWebResponseUtility
     {
-        public static string Url_message = "http://sms.example:8888/sms.aspx?action=send&userid=SMS_USER_ID&account=sms_account&password=SMS_PASSWORD&";
+        public static string Url_message = (Environment.GetEnvironmentVariable("TRADECHAT_SMS_URL") ?? "http://127.0.0.1:8888").TrimEnd('/') + "/sms.aspx?action=send&userid=SMS_USER_ID&account=sms_account&password=SMS_PASSWORD&";
 
         public static async Task<HttpWebResponse> CreateGetHttpResponse(string url, int? timeout)
         {

@@ -15,6 +15,7 @@ using TradeChat.Helper;
 using TradeChat.Views.PopUpPages;
 using TradeChat.Views.Controls;
 using TradeChat.Views.styles;
+using static TradeChat.Views.StockIn;
 using System.IO;
 using FAB.Forms;
 using ZXing.Net.Mobile.Forms;

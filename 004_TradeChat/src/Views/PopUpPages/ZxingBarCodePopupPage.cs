@@ -59,7 +59,7 @@ namespace TradeChat.Views.PopUpPages
             };
             zxing.IsScanning = true;
             zxing.IsAnalyzing = true;
-            var zxingOverlay = new Controls.ZXingDefaultOverlay
+            var zxingOverlay = new ZXingDefaultOverlay
             {
                 TopText = "请将条形码放入框内",
                 BottomText = "系统将自动扫描",

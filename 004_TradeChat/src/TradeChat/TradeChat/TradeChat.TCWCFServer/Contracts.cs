@@ -1184,6 +1184,10 @@ namespace TradeChat.TCWCFServer {
     [System.Runtime.Serialization.DataContractAttribute(Name="P_OrderDetail", Namespace="http://schemas.datacontract.org/2004/07/TradeChatEntity.Product")]
     public partial class P_OrderDetail : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string BarcodeField;
+        
+        private string CategoryNameField;
+        
         private string OrderDetailIDField;
         
         private decimal PriceField;
@@ -1191,6 +1195,34 @@ namespace TradeChat.TCWCFServer {
         private string ProductNameField;
         
         private int QtyField;
+        
+        private string RemarkField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Barcode {
+            get {
+                return this.BarcodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BarcodeField, value) != true)) {
+                    this.BarcodeField = value;
+                    this.RaisePropertyChanged("Barcode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CategoryName {
+            get {
+                return this.CategoryNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategoryNameField, value) != true)) {
+                    this.CategoryNameField = value;
+                    this.RaisePropertyChanged("CategoryName");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string OrderDetailID {
@@ -1244,6 +1276,19 @@ namespace TradeChat.TCWCFServer {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Remark {
+            get {
+                return this.RemarkField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RemarkField, value) != true)) {
+                    this.RemarkField = value;
+                    this.RaisePropertyChanged("Remark");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -1259,6 +1304,10 @@ namespace TradeChat.TCWCFServer {
     [System.Runtime.Serialization.DataContractAttribute(Name="P_CancelOrder", Namespace="http://schemas.datacontract.org/2004/07/TradeChatEntity.Product")]
     public partial class P_CancelOrder : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string BarcodeField;
+        
+        private string CategoryNameField;
+        
         private string OrderDetailIDField;
         
         private decimal PriceField;
@@ -1270,6 +1319,32 @@ namespace TradeChat.TCWCFServer {
         private string RemarkField;
         
         private System.Guid UserIDField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Barcode {
+            get {
+                return this.BarcodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BarcodeField, value) != true)) {
+                    this.BarcodeField = value;
+                    this.RaisePropertyChanged("Barcode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CategoryName {
+            get {
+                return this.CategoryNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategoryNameField, value) != true)) {
+                    this.CategoryNameField = value;
+                    this.RaisePropertyChanged("CategoryName");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string OrderDetailID {

@@ -14,7 +14,7 @@ using System.Collections.ObjectModel;
 //商品库存页面
 namespace TradeChat.Views
 {
-	public class PageInventory : BaseContentPage
+	public partial class PageInventory : BaseContentPage
 	{
 		public InventoryBLL bll;
 		public ObservableCollection<P_Product> List_Products = new ObservableCollection<P_Product>();
@@ -811,7 +811,7 @@ namespace TradeChat.Views
 		stack_typenamelist.Children.Add(lbl4);
 		foreach (P_Category cate in list)
 		{
-			Label lbl = new Label
+			Label lbl = null; lbl = new Label
 			{
 				Text = " " + cate.CategoryName + " ",
 				FontSize = 12,

@@ -6,7 +6,7 @@ namespace TradeChat.Views
 {
 	public class CustomTitleWithOneBtn : StackLayout
 	{
-		public CustomTitleWithOneBtn (string title, Image img,Action actFunc)
+		public CustomTitleWithOneBtn (string title, View img,Action actFunc)
 		{
 			this.BackgroundColor=Color.FromHex("#111");
 			this.HeightRequest=40;

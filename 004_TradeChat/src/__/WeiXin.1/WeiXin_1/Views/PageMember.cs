@@ -343,8 +343,8 @@ namespace TradeChat.Views
                     new Xamarin.Forms.Setter{Property = Xamarin.Forms.Entry.FontSizeProperty, Value = 10},
 
                     new Xamarin.Forms.Setter{Property = WidthRequestProperty, Value = (Parent as VisualElement).Width /2},
-                    new Xamarin.Forms.Setter{Property = HorizontalOptionsProperty, Value = LayoutOptions.FillAndExpand},
-                    new Xamarin.Forms.Setter{Property = VerticalOptionsProperty, Value = LayoutOptions.Center},
+                    new Xamarin.Forms.Setter{Property = View.HorizontalOptionsProperty, Value = LayoutOptions.FillAndExpand},
+                    new Xamarin.Forms.Setter{Property = View.VerticalOptionsProperty, Value = LayoutOptions.Center},
 
                     new Xamarin.Forms.Setter{Property = BindingContextProperty, Value = BindingContext},
                 }
