@@ -1,5 +1,6 @@
 // Stand-in for Rg.Plugins.Popup (Pages): a page shown over the current one; it lives on the Forms modal stack.
 // Its content is laid over a background that can be clicked (on the text screen: the "(弹窗背景)" item).
+using System.Linq;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Interfaces.Animations;

@@ -20,7 +20,9 @@ using Plugin.CurrentActivity;
 using Xamarin.Forms;
 using TradeChat.Droid.Controls.PrinterService;
 using TradeChat.TCWCFServer;
+using TradeChat.Droid.Controls;
 
+[assembly: Dependency(typeof(ClsBluetooth_Droid))]
 namespace TradeChat.Droid.Controls
 {
     public class ClsBluetooth_Droid : IBluetoothPrinter

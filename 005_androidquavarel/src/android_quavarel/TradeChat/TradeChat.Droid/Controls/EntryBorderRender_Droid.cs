@@ -5,7 +5,7 @@ using static Android.Graphics.Drawables.GradientDrawable;
 using TradeChat.Droid.Controls;
 using TradeChat.Views.Controls;
 
-[assembly: ExportRenderer(typeof(EntryBorder), typeof(EntryBorderRender_Droid))]
+[assembly: ExportRenderer(typeof(EntryBoderRender), typeof(EntryBorderRender_Droid))]
 
 namespace TradeChat.Droid.Controls
 {

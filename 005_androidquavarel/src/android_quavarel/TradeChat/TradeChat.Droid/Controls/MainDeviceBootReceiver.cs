@@ -14,7 +14,7 @@ using System.Text;
 namespace TradeChat.Droid.Controls.PrinterService
 {
 	[BroadcastReceiver]
-	[IntentFilter(new string[] { "action.device.real.status", GpCom.ACTION_RECEIPT_RESPONSE, GpCom.ACTION_LABEL_RESPONSE })]
+	[IntentFilter(new string[] { "action.device.real.status", GpCom.ActionReceiptResponse, GpCom.ActionLabelResponse })]
 	public class MainDeviceBootReceiver : BroadcastReceiver
 	{
 		int mPrinterIndex;
@@ -31,35 +31,35 @@ namespace TradeChat.Droid.Controls.PrinterService
 			if (action == "action.device.real.status")
 			{
 				//查询打印机实时状态 
-				int requestCode = intent.GetIntExtra(GpCom.EXTRA_PRINTER_REQUEST_CODE, -1);
+				int requestCode = intent.GetIntExtra(GpCom.ExtraPrinterRequestCode, -1);
 				if (requestCode == MAIN_QUERY_PRINTER_STATUS)
 				{
 					int status = intent.GetIntExtra("action.printer.real.status", 16);
 					string str;
-					if (status == GpCom.STATE_NO_ERR)
+					if (status == GpCom.StateNoErr)
 					{
 						str = "打印机正常";
 					}
 					else
 					{
 						str = "打印机 ";
-						if ((byte)(status & GpCom.STATE_OFFLINE) > 0)
+						if ((byte)(status & GpCom.StateOffline) > 0)
 						{
 							str += "脱机";
 						}
-						if ((byte)(status & GpCom.STATE_PAPER_ERR) > 0)
+						if ((byte)(status & GpCom.StatePaperErr) > 0)
 						{
 							str += "缺纸";
 						}
-						if ((byte)(status & GpCom.STATE_COVER_OPEN) > 0)
+						if ((byte)(status & GpCom.StateCoverOpen) > 0)
 						{
 							str += "打印机开盖";
 						}
-						if ((byte)(status & GpCom.STATE_ERR_OCCURS) > 0)
+						if ((byte)(status & GpCom.StateErrOccurs) > 0)
 						{
 							str += "打印机出错";
 						}
-						if ((byte)(status & GpCom.STATE_TIMES_OUT) > 0)
+						if ((byte)(status & GpCom.StateTimesOut) > 0)
 						{
 							str += "查询超时";
 						}
@@ -70,7 +70,7 @@ namespace TradeChat.Droid.Controls.PrinterService
 				{
 					//判断是否打印成功
 					int status = intent.GetIntExtra("action.printer.real.status", 16);
-					if (status != GpCom.STATE_NO_ERR)
+					if (status != GpCom.StateNoErr)
 					{
 						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
 					}
@@ -78,19 +78,19 @@ namespace TradeChat.Droid.Controls.PrinterService
 				else if (requestCode == REQUEST_PRINT_RECEIPT)
 				{
 					int status = intent.GetIntExtra("action.printer.real.status", 16);
-					if (status != GpCom.STATE_NO_ERR)
+					if (status != GpCom.StateNoErr)
 					{
 						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
 					}
 				}
 			}
-			else if (action.Equals(GpCom.ACTION_RECEIPT_RESPONSE))
+			else if (action.Equals(GpCom.ActionReceiptResponse))
 			{
 			}
-			else if (action.Equals(GpCom.ACTION_LABEL_RESPONSE))
+			else if (action.Equals(GpCom.ActionLabelResponse))
 			{
-				byte[] data = intent.GetByteArrayExtra(GpCom.EXTRA_PRINTER_LABEL_RESPONSE);
-				int cnt = intent.GetIntExtra(GpCom.EXTRA_PRINTER_LABEL_RESPONSE_CNT, 0x01);
+				byte[] data = intent.GetByteArrayExtra(GpCom.ExtraPrinterLabelResponse);
+				int cnt = intent.GetIntExtra(GpCom.ExtraPrinterLabelResponseCnt, 0x01);
 				string str = Encoding.ASCII.GetString(data);
 				Log.Debug("LABEL RESPONSE", str);
 			}

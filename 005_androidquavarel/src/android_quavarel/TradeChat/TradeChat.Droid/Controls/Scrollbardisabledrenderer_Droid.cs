@@ -5,7 +5,7 @@ using Android.Views;
 using TradeChat.Droid.Controls;
 using TradeChat.Views.Controls;
 
-[assembly: ExportRenderer(typeof(Telveto_ScrollView), typeof(Scrollbardisabledrenderer_Droid))]
+[assembly: ExportRenderer(typeof(ScrollViewRender), typeof(Scrollbardisabledrenderer_Droid))]
 
 namespace TradeChat.Droid.Controls
 {

@@ -4,7 +4,9 @@ using Android.Widget;
 using Plugin.CurrentActivity;
 using TradeChat.Views.Controls;
 using Xamarin.Forms;
+using TradeChat.Droid.Controls;
 
+[assembly: Dependency(typeof(Toast_Droid))]
 namespace TradeChat.Droid.Controls
 {
     public class Toast_Droid : IAndroidToast

@@ -1,0 +1,185 @@
+// Stand-in for Mono.Android (Android.App, Android.Content.PM, Android.Content.Res): the activity lifecycle methods, the
+// application context, the service lifecycle, the [Activity]/[Service]/[IntentFilter] attributes, the package manager
+// reading the app's AndroidManifest.xml (package, versionName, versionCode), and the display metrics of the resources.
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Android.Content;
+using Android.Content.PM;
+using Android.OS;
+using Android.Runtime;
+
+namespace Android.App
+{
+	public partial class Activity
+	{
+		Android.Views.Window window;
+
+		public Android.Views.Window Window => window ??= new Android.Views.Window (this);
+		public Intent Intent { get; set; }
+		public bool IsFinishing { get; private set; }
+
+		protected virtual void OnCreate (Bundle savedInstanceState) { }
+		protected virtual void OnStart () { }
+		protected virtual void OnResume () { }
+		protected virtual void OnPause () { }
+		protected virtual void OnStop () { }
+		protected virtual void OnDestroy () { }
+		public virtual void OnBackPressed () => Finish ();
+		public virtual void Finish () => IsFinishing = true;
+
+		/// <summary>Runs the start of the lifecycle as the system does for a launched activity.</summary>
+		internal void Launch (Intent intent)
+		{
+			Intent = intent;
+			OnCreate (null);
+			OnStart ();
+			OnResume ();
+		}
+	}
+
+	[Register ("android/app/Application", DoNotGenerateAcw = true)]
+	public partial class Application : Context
+	{
+		static Application context;
+
+		public Application () { }
+		protected Application (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>The application context of this process.</summary>
+		public static Context Context {
+			get {
+				if (context == null)
+					System.Threading.Interlocked.CompareExchange (ref context, new Application (), null);
+				return context;
+			}
+		}
+	}
+
+	public abstract partial class Service
+	{
+		internal ComponentName Component { get; set; }
+
+		public virtual void OnCreate () { }
+		public virtual void OnDestroy () { }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public string Icon { get; set; }
+		public string Theme { get; set; }
+		public bool MainLauncher { get; set; }
+		public ConfigChanges ConfigurationChanges { get; set; }
+		public ScreenOrientation ScreenOrientation { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
+	public sealed partial class ServiceAttribute : Attribute
+	{
+		public string Name { get; set; }
+		public bool Exported { get; set; }
+	}
+
+	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
+	public sealed partial class IntentFilterAttribute : Attribute
+	{
+		public IntentFilterAttribute (string [] actions) { Actions = actions ?? new string [0]; }
+		public string [] Actions { get; }
+		public string [] Categories { get; set; }
+		public int Priority { get; set; }
+	}
+}
+
+namespace Android.Content.PM
+{
+	[Flags]
+	public enum PackageInfoFlags { Activities = 1, Receivers = 2, Services = 4, Permissions = 4096 }
+
+	[Flags]
+	public enum ConfigChanges { Orientation = 128, KeyboardHidden = 32, ScreenSize = 1024 }
+
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+
+	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
+	public partial class PackageInfo : Java.Lang.Object
+	{
+		public string PackageName { get; set; }
+		public string VersionName { get; set; }
+		public int VersionCode { get; set; }
+	}
+
+	/// <summary>Answers for the one installed package: the app whose AndroidManifest.xml is beside the program or
+	/// embedded (logical name "AndroidManifest.xml") in one of its assemblies.</summary>
+	[Register ("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
+	public partial class PackageManager : Java.Lang.Object
+	{
+		internal static readonly PackageManager Instance = new PackageManager ();
+
+		internal sealed class AppManifest
+		{
+			public string Package, VersionName;
+			public int VersionCode;
+		}
+
+		static AppManifest manifest;
+
+		internal static AppManifest Manifest {
+			get {
+				if (manifest != null)
+					return manifest;
+				var doc = Load ();
+				if (doc == null) // no manifest yet: named after the program, looked for again next time
+					return new AppManifest { Package = System.Reflection.Assembly.GetEntryAssembly ()?.GetName ().Name?.ToLowerInvariant () ?? "app", VersionName = "1.0", VersionCode = 1 };
+				XNamespace android = "http://schemas.android.com/apk/res/android";
+				var root = doc.Root;
+				int.TryParse ((string) root.Attribute (android + "versionCode"), out var code);
+				return manifest = new AppManifest { Package = (string) root.Attribute ("package"), VersionName = (string) root.Attribute (android + "versionName"), VersionCode = code };
+			}
+		}
+
+		static XDocument Load ()
+		{
+			var file = Path.Combine (AppContext.BaseDirectory, "AndroidManifest.xml");
+			if (File.Exists (file))
+				return XDocument.Load (file);
+			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ().Where (a => !a.IsDynamic)) {
+				if (!assembly.GetManifestResourceNames ().Contains ("AndroidManifest.xml"))
+					continue;
+				using (var stream = assembly.GetManifestResourceStream ("AndroidManifest.xml"))
+					return XDocument.Load (stream);
+			}
+			return null;
+		}
+
+		public virtual PackageInfo GetPackageInfo (string packageName, PackageInfoFlags flags)
+		{
+			var m = Manifest;
+			if (packageName != m.Package)
+				throw new NameNotFoundException (packageName);
+			return new PackageInfo { PackageName = m.Package, VersionName = m.VersionName, VersionCode = m.VersionCode };
+		}
+
+		[Register ("android/content/pm/PackageManager$NameNotFoundException", DoNotGenerateAcw = true)]
+		public partial class NameNotFoundException : Java.Lang.Exception
+		{
+			public NameNotFoundException (string name) : base (name) { }
+		}
+	}
+}
+
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		Resources () { }
+
+		/// <summary>The resources of the device: a 1080×1920 screen at density 3 (360×640 density-independent units).</summary>
+		public static Resources System { get; } = new Resources ();
+
+		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics { WidthPixels = 1080, HeightPixels = 1920, Density = 3f };
+	}
+}
