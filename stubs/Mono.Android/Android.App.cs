@@ -1,6 +1,7 @@
 // Stand-in for Mono.Android (Android.App, Android.Content.PM, Android.Content.Res): the activity lifecycle methods, the
-// application context, the service lifecycle, the [Activity]/[Service]/[IntentFilter] attributes, the package manager
-// reading the app's AndroidManifest.xml (package, versionName, versionCode), and the display metrics of the resources.
+// host's start of the app (ActivityThread: declared receivers, the launcher activity), the application context, the
+// service lifecycle, the [Activity]/[Service]/[IntentFilter] attributes, the package manager reading the app's
+// AndroidManifest.xml (package, versionName, versionCode), and the display metrics of the resources.
 using System;
 using System.IO;
 using System.Linq;
@@ -27,15 +28,74 @@ namespace Android.App
 		protected virtual void OnStop () { }
 		protected virtual void OnDestroy () { }
 		public virtual void OnBackPressed () => Finish ();
-		public virtual void Finish () => IsFinishing = true;
+
+		/// <summary>Ends the activity: one the system launched is then paused, stopped and destroyed.</summary>
+		public virtual void Finish ()
+		{
+			if (IsFinishing)
+				return;
+			IsFinishing = true;
+			bool launched;
+			lock (ActivityThread.Activities)
+				launched = ActivityThread.Activities.Remove (this);
+			if (!launched)
+				return;
+			OnPause ();
+			OnStop ();
+			OnDestroy ();
+		}
 
 		/// <summary>Runs the start of the lifecycle as the system does for a launched activity.</summary>
 		internal void Launch (Intent intent)
 		{
 			Intent = intent;
+			lock (ActivityThread.Activities)
+				ActivityThread.Activities.Add (this);
 			OnCreate (null);
 			OnStart ();
 			OnResume ();
+		}
+	}
+
+	/// <summary>The host's start of the app, as Android's ActivityThread does when the launcher icon is tapped: the
+	/// receivers the app declares with [BroadcastReceiver] and [IntentFilter] are registered (a new one receives each
+	/// broadcast), then the activity marked [Activity (MainLauncher = true)] is created with an ACTION_MAIN intent and
+	/// taken through OnCreate, OnStart and OnResume. Call it on the UI thread: broadcasts are delivered there.</summary>
+	public static class ActivityThread
+	{
+		internal static readonly System.Collections.Generic.List<Activity> Activities = new System.Collections.Generic.List<Activity> ();
+		static bool receiversRegistered;
+
+		public static Activity StartMainActivity ()
+		{
+			JavaVM.LoadAppAssemblies ();
+			var types = AppDomain.CurrentDomain.GetAssemblies ()
+				.Where (a => !a.IsDynamic && a.GetReferencedAssemblies ().Any (n => n.Name == "Mono.Android"))
+				.SelectMany (a => {
+					try { return a.GetTypes (); } catch (System.Reflection.ReflectionTypeLoadException e) { return e.Types.Where (t => t != null).ToArray (); }
+				}).Where (t => t.IsClass && !t.IsAbstract).ToList ();
+			var context = Application.Context;
+			if (!receiversRegistered) {
+				receiversRegistered = true;
+				foreach (var t in types.Where (t => typeof (BroadcastReceiver).IsAssignableFrom (t))) {
+					var declared = (BroadcastReceiverAttribute) Attribute.GetCustomAttribute (t, typeof (BroadcastReceiverAttribute));
+					if (declared == null || !declared.Enabled)
+						continue;
+					foreach (IntentFilterAttribute f in t.GetCustomAttributes (typeof (IntentFilterAttribute), false)) {
+						var filter = new IntentFilter { Priority = f.Priority };
+						foreach (var action in f.Actions)
+							filter.AddAction (action);
+						context.RegisterDeclaredReceiver (t, filter);
+					}
+				}
+			}
+			var main = types.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) &&
+				((ActivityAttribute) Attribute.GetCustomAttribute (t, typeof (ActivityAttribute)))?.MainLauncher == true);
+			if (main == null)
+				throw new InvalidOperationException ("No activity of the app is marked [Activity (MainLauncher = true)].");
+			var activity = (Activity) Activator.CreateInstance (main);
+			activity.Launch (new Intent (Intent.ActionMain) { Component = new ComponentName (context.PackageName, main) });
+			return activity;
 		}
 	}
 

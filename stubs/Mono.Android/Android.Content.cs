@@ -56,10 +56,17 @@ namespace Android.Content
 			return null;
 		}
 
+		/// <summary>A receiver the app declares (manifest): a new instance of the class receives each matching broadcast.</summary>
+		internal void RegisterDeclaredReceiver (Type receiver, IntentFilter filter)
+		{
+			lock (Receivers)
+				Receivers.Add (new Registration { Declared = receiver, Filter = filter, Context = this, Thread = SynchronizationContext.Current });
+		}
+
 		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
 		{
 			lock (Receivers) {
-				if (Receivers.RemoveAll (r => r.Receiver == receiver) == 0)
+				if (receiver == null || Receivers.RemoveAll (r => r.Receiver == receiver) == 0)
 					throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
 			}
 		}
@@ -71,7 +78,7 @@ namespace Android.Content
 			lock (Receivers)
 				targets = Receivers.Where (r => r.Filter.Match (intent)).OrderByDescending (r => r.Filter.Priority).ToList ();
 			foreach (var r in targets) {
-				var receiver = r.Receiver;
+				var receiver = r.Receiver ?? (BroadcastReceiver) Activator.CreateInstance (r.Declared);
 				var context = r.Context;
 				if (r.Thread != null)
 					r.Thread.Post (_ => receiver.OnReceive (context, intent), null);
@@ -83,6 +90,7 @@ namespace Android.Content
 		sealed class Registration
 		{
 			public BroadcastReceiver Receiver;
+			public Type Declared;
 			public IntentFilter Filter;
 			public Context Context;
 			public SynchronizationContext Thread;
@@ -189,6 +197,7 @@ namespace Android.Content
 	public partial class Intent
 	{
 		public const string ActionView = "android.intent.action.VIEW";
+		public const string ActionMain = "android.intent.action.MAIN";
 
 		readonly Dictionary<string, object> extras = new Dictionary<string, object> ();
 

@@ -39,6 +39,7 @@ namespace Xamarin.Forms.Platform.Android
 			TextScreen.ScreenSize = new Size(metrics.WidthPixels / metrics.Density, metrics.HeightPixels / metrics.Density);
 			_application = application;
 			Application.Current = application;
+			TextScreen.BackAtRoot = OnBackPressed;
 			application.SendStart();
 		}
 
@@ -52,6 +53,13 @@ namespace Xamarin.Forms.Platform.Android
 		{
 			base.OnResume();
 			if (_application != null && _application.MainPage != null) _application.SendResume();
+		}
+
+		// The activity's window (the text screen) closes with it.
+		protected override void OnDestroy()
+		{
+			base.OnDestroy();
+			if (_application != null) TextScreen.Quit();
 		}
 	}
 

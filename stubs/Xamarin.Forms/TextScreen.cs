@@ -96,6 +96,9 @@ namespace Xamarin.Forms.TextUI
 
 		public static bool HasQuit => s_quit;
 
+		// What back does when no page takes it (the platform: the activity's OnBackPressed).
+		public static Action BackAtRoot { get; set; }
+
 		// Makes the calling thread the UI thread and installs the SynchronizationContext that posts to its queue.
 		public static void Attach()
 		{
@@ -210,6 +213,7 @@ namespace Xamarin.Forms.TextUI
 			s_focused = null;
 			s_error = null;
 			s_quit = false;
+			BackAtRoot = null;
 		}
 
 		public static void Quit()
@@ -436,6 +440,7 @@ namespace Xamarin.Forms.TextUI
 			var top = app.ModalPages.LastOrDefault() ?? app.MainPage;
 			if (top == null || top.SendBackButtonPressed()) return;
 			if (top is IOverlayPage && app.ModalPages.LastOrDefault() == top) { top.Navigation.PopModalAsync(); return; }
+			if (BackAtRoot != null) { BackAtRoot(); return; }
 			s_output?.WriteLine("(back on the first page: Android would close the app; type quit to end)");
 		}
 

@@ -258,7 +258,7 @@ namespace Android.Runtime
 		}
 
 		// Java-side classes may live in assemblies that no code has touched yet: loads those of the app folder that use Mono.Android.
-		static void LoadAppAssemblies ()
+		internal static void LoadAppAssemblies ()
 		{
 			var loaded = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
 			foreach (var path in System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
