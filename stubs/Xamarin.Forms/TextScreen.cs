@@ -186,7 +186,7 @@ namespace Xamarin.Forms.TextUI
 
 		static int IndexOf(string text)
 		{
-			int index = s_targets.FindIndex(t => t.Text.Trim() == text);
+			int index = s_targets.FindIndex(t => t.Text.Trim() == text || t.Text.Trim().Trim('<', '>', '‹', '{', '}', '(', ')') == text);
 			return index >= 0 ? index : s_targets.FindIndex(t => t.Text.Contains(text));
 		}
 
