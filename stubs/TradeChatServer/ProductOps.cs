@@ -73,8 +73,10 @@ namespace TradeChatServer
 			return resp;
 		}
 
+		// the stock list's first page: PageInventory resets its filter to the default (stock not zero) before asking, and
+		// asks GetProductByCondition with that filter for the next pages
 		public ProductResp GetProductByShopID(Guid shopid, int pageIndex, int pageSize, out int totalRecord) =>
-			Query(shopid, null, null, null, EnumsOrderby.DateTime, true, pageIndex, pageSize, false, out totalRecord);
+			Query(shopid, null, null, 1, EnumsOrderby.DateTime, true, pageIndex, pageSize, false, out totalRecord);
 
 		public ProductResp GetProductByName(Guid shopid, string name, int pageIndex, int pageSize, out int totalRecord) =>
 			Query(shopid, null, name ?? "", null, EnumsOrderby.DateTime, true, pageIndex, pageSize, true, out totalRecord);

@@ -133,8 +133,7 @@ namespace Xamarin.Forms
 		{
 			if (oldValue is INotifyCollectionChanged oldNcc) oldNcc.CollectionChanged -= ItemsCollectionChanged;
 			if (newValue is INotifyCollectionChanged newNcc) newNcc.CollectionChanged += ItemsCollectionChanged;
-			_rowsValid = false;
-			TextScreen.Invalidate();
+			ResetCells();	// a new source: every row gets a new cell bound to its item (as the platform's adapter does)
 		}
 
 		void ItemsCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)

@@ -87,6 +87,9 @@ namespace Jobs.Tests
 			return task.GetAwaiter().GetResult();
 		}
 
+		/// <summary>As Run&lt;T&gt;, for a seeding call that returns nothing.</summary>
+		public void Run(System.Threading.Tasks.Task task) => Run(task.ContinueWith(t => { t.GetAwaiter().GetResult(); return 0; }));
+
 		/// <summary>The text of the SMS messages sent to the phone so far.</summary>
 		public string Sms(string phone) => File.Exists(Server.SmsLog) ? string.Join("\n", File.ReadAllLines(Server.SmsLog).Where(l => l.Contains(phone))) : "";
 

@@ -52,14 +52,14 @@ namespace Server.Tests
 
 			var first = await fx.Call<GetProductByShopIDCompletedEventArgs>((c, done) => { c.GetProductByShopIDCompleted += done; c.GetProductByShopIDAsync(u.ShopID, 1, 10); });
 			Assert.Equal(EnumsRespResult.Success, first.Result.ErrCode);
-			Assert.Equal(12, first.totalRecord);
+			Assert.Equal(11, first.totalRecord);                                // stock not zero: 11 products
 			Assert.Equal(10, first.Result.Product.Count);
 			Assert.Equal("商品12", first.Result.Product[0].ProductName);       // newest first
 			Assert.Equal(2, first.Result.PageCount);
 
-			var second = await fx.Products(u, stocks: 1, page: 2);              // stock not zero: 11 products
+			var second = await fx.Products(u, stocks: 1, page: 2);              // the next page follows on
 			Assert.Equal(11, second.totalRecord);
-			Assert.Single(second.Result.Product);
+			Assert.Equal("商品01", Assert.Single(second.Result.Product).ProductName);
 			var past = await fx.Products(u, stocks: 1, page: 3);                // past the last page
 			Assert.Equal(EnumsRespResult.NonExistent, past.Result.ErrCode);
 			Assert.Empty(past.Result.Product);

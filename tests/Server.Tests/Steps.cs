@@ -64,7 +64,7 @@ namespace Server.Tests
 
 		public static async Task<P_Product> Product(this ServerFixture fx, U_Login u, string name)
 		{
-			var e = await fx.Call<GetProductByShopIDCompletedEventArgs>((c, done) => { c.GetProductByShopIDCompleted += done; c.GetProductByShopIDAsync(u.ShopID, 1, 0); });
+			var e = await fx.Call<GetProductByNameCompletedEventArgs>((c, done) => { c.GetProductByNameCompleted += done; c.GetProductByNameAsync(u.ShopID, name, 1, 0); });
 			return e.Result.Product.Single(p => p.ProductName == name);
 		}
 

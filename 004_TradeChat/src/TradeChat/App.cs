@@ -45,6 +45,8 @@ namespace TradeChat
 
 		public App()
 		{
+			//新启动：各标签页首次显示时都要加载数据
+			IsRefreshInventory = IsRefreshSales = IsRefreshNotice = IsRefreshStatistics = IsRefreshSetting = true;
 			//首次启动显示引导页，以后直接进入登录页面
 			if (string.IsNullOrEmpty(Settings.GeneralSettings))
 			{

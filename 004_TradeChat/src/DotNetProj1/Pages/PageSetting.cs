@@ -203,7 +203,7 @@ namespace TradeChat.Views
                                 }
                                 Navigation.PushModalAsync(new ShopInfoPage(), false);
                                 break;
-                            case "会员管理": if (!Utils.isFastClick()) Navigation.PushModalAsync(new PageMember(), false); break;
+                            case "会员管理": if (!Utils.isFastClick()) Navigation.PushAsync(new PageMember(), false); break;
                             case "店铺二维码": if (!Utils.isFastClick()) Navigation.PushModalAsync(new ShowQRCodePage("店铺二维码"), false); break;
                             case "云同步": if (!Utils.isFastClick()) Navigation.PushModalAsync(new CloudSyncPage(), false); break;
                             default:
@@ -399,6 +399,7 @@ namespace TradeChat.Views
             st.Children.Add(stackLayout);
             st.Children.Add(st2);
             st.Children.Add(st3);
+            st.Children.Add(button);
             ScrollView scroll = new ScrollView()
             {
                 Content = st,

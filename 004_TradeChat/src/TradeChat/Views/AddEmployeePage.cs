@@ -199,7 +199,7 @@ namespace TradeChat .Views
             var shopM = shopList.Where(p => p.ShopName == this.ddlShop.picker.SelectedItem as string).FirstOrDefault();
             if (EmployeeModel != null)//update
             {
-                bll.client.UpdateUserAsync(App.UserInfo.UserID, new Guid(EmployeeModel.UserID), entryUserName.entry.Text, roleM.RoleID, new Guid(shopM.ShopInfoID));
+                bll.client.UpdateUserAsync(App.UserInfo.UserID, new Guid(EmployeeModel.UserID), entryUserName.entry.Text, roleM?.RoleID ?? EmployeeModel.RoleID, new Guid(shopM.ShopInfoID));
             }
              else
             {

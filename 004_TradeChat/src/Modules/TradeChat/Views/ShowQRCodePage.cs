@@ -32,6 +32,7 @@ namespace TradeChat.Views
             ImageSource im = ImageSource.FromStream(() => ms);
 
             show.Source = im;
+            show.GestureRecognizers.Add(new TapGestureRecognizer { Command = new Command(() => { DependencyService.Get<Controls.IPicture>().SavePictureToDisk(title + ".png", byteArray); CommonFunc.ToastDisplay("二维码已保存"); }) });
 
             StackLayout all = new StackLayout()
             {

@@ -23,7 +23,7 @@ namespace TradeChat.BLL
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    page.entryCode.IsEnabled = true;
+                    page.entryCode.lbl_rightBtn.IsEnabled = true;
                 });
                 IsExistResp resp = e.Result;
                 if (resp.ErrCode == EnumsRespResult.Success)

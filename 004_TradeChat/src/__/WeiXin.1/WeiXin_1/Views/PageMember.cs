@@ -161,7 +161,7 @@ namespace TradeChat.Views
 
         void Dg_search_SwipeEnded(object sender, SwipeEndedEventArgs e)
         {
-            swipedRowIndex = e.RowIndex;
+            swipedRowIndex = dg_Source.IndexOf(e.RowData as MemberModel) + 1;
         }
 
 

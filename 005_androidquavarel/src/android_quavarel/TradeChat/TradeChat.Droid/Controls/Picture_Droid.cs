@@ -11,6 +11,8 @@ namespace TradeChat.Droid.Controls
 	{
 		public void SavePictureToDisk(string filename, byte[] imageData)
 		{
+			File dir = Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.GetExternalFilesDir(null);
+			System.IO.File.WriteAllBytes(System.IO.Path.Combine(dir.AbsolutePath, filename), imageData);
 		}
 	}
 
