@@ -62,7 +62,9 @@ namespace Plugin.Media
 	{
 		static readonly string[] imageTypes = { ".jpg", ".jpeg", ".png", ".bmp", ".gif" };
 		static string Device => Environment.GetEnvironmentVariable("TRADECHAT_PHOTO_DIR");
-		static string Storage => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TradeChat", "Pictures");
+		// the app's pictures folder: under the app's files (ANDROID_DATA_DIR) where the host names one
+		static string Storage => Path.Combine(Environment.GetEnvironmentVariable("ANDROID_DATA_DIR") is string data && data != ""
+			? data : Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "TradeChat"), "Pictures");
 
 		public Task<bool> Initialize() => Task.FromResult(true);
 		public bool IsCameraAvailable => IsFolder();

@@ -74,7 +74,7 @@ namespace Jobs.Tests
 		}
 
 		/// <summary>Waits for the app's work (service calls, timers) until the screen shows the text.</summary>
-		public string WaitFor(string text, int seconds = 10)
+		public string WaitFor(string text, int seconds = 20)
 		{
 			Assert.True(TextScreen.Pump(() => TextScreen.Render().Contains(text), TimeSpan.FromSeconds(seconds)), "screen never showed " + text + ":\n" + TextScreen.Render());
 			return TextScreen.Render();

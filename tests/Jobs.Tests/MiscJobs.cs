@@ -120,7 +120,7 @@ namespace Jobs.Tests
 			Assert.Equal((150, 150, red), Look(TradeChat.App.CroppedImage));
 			Photo("shelf2.png", green);
 			app.Do("tap picture");	// taken again from the fast sale
-			Assert.True(TextScreen.Pump(() => Look(TradeChat.App.PreviewImage) == (200, 200, green), TimeSpan.FromSeconds(10)), TextScreen.Render());
+			Assert.True(TextScreen.Pump(() => Look(TradeChat.App.PreviewImage) == (200, 200, green), TimeSpan.FromSeconds(10)), Look(TradeChat.App.PreviewImage) + " " + string.Join(",", System.IO.Directory.GetFiles(app.PhotoDir)) + TextScreen.Render());
 			Assert.Equal((90, 90, green), Look(TradeChat.App.CroppedImage));
 			app.Do("tap 关 闭");
 		}
