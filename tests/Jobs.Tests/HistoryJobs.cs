@@ -160,8 +160,10 @@ namespace Jobs.Tests
 		{
 			var (u, tel, codes) = Shop(new[] { "苹果", "苹果", "苹果", "可乐" }, new[] { "可乐", "可乐" });
 			app.Do("tap 统计");
+			var summary = @"销售额\s+25\.50\s+成本\s+13\.50\s+毛利润\s+12\.00\s+毛利率\s+47\.06%";
+			TextScreen.Pump(() => Regex.IsMatch(Regex.Replace(TextScreen.Render(), @"\[\d+\]", ""), summary), TimeSpan.FromSeconds(20));	// the month's report
 			var screen = WaitAll(tel, "25.50", "饮料");
-			Assert.Matches(@"销售额\s+25\.50\s+成本\s+13\.50\s+毛利润\s+12\.00\s+毛利率\s+47\.06%", screen);
+			Assert.Matches(summary, screen);
 			Assert.Contains("水果: 16.5; 饮料: 9", screen);
 			Assert.Contains("; " + DateTime.Today.Day + ": 25.5;", "; " + screen.Split("日期 / 销售额: ")[1].Split('\n')[0] + ";");
 			Assert.Matches(tel + @"\s+25\.50\s+13\.50", screen);
