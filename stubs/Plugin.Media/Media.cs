@@ -83,6 +83,9 @@ namespace Plugin.Media
 			string folder = Path.Combine(Storage, directory ?? "");
 			Directory.CreateDirectory(folder);
 			string target = Path.Combine(folder, name ?? "IMG_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".jpg");
+			// a name already taken gets a number, as the camera app does
+			for (int n = 1; File.Exists(target); n++)
+				target = Path.Combine(folder, Path.GetFileNameWithoutExtension(name ?? "IMG") + "_" + n + ".jpg");
 			using (var image = Image.Load(source))
 				image.SaveAsJpeg(target, new JpegEncoder { Quality = Math.Clamp(quality, 1, 100) });
 			return new MediaFile(target);
