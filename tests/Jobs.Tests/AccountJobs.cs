@@ -119,13 +119,7 @@ namespace Jobs.Tests
 			LogInAs(tel, "123456");
 		}
 
-		void LogInAs(string tel, string pwd)
-		{
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 " + pwd);
-			app.Do("tap 登录");
-			Assert.Contains("库存", app.WaitFor("PageSales"));
-		}
+		void LogInAs(string tel, string pwd) => Assert.Contains("库存", app.LogIn(tel, pwd));
 
 		/// <summary>The verification code in the last SMS the gateway sent to the phone.</summary>
 		string Code(string tel, string lead)

@@ -66,6 +66,22 @@ namespace Jobs.Tests
 			return screen;
 		}
 
+		/// <summary>Starts the app to the login page with a new shop owner (password 123456) registered through the app's client.</summary>
+		public TradeChat.TCWCFServer.U_Login StartWithOwner(string tel)
+		{
+			Start();
+			return Run(Server.RegisterOwner(tel, "123456", "掌信小店"));
+		}
+
+		/// <summary>Logs in on the login page and returns the sales tab that follows.</summary>
+		public string LogIn(string tel, string pwd = "123456")
+		{
+			Do("type 手机号码 " + tel);
+			Do("type 密码 " + pwd);
+			Do("tap 登录");
+			return WaitFor("PageSales");
+		}
+
 		/// <summary>Runs one typed command (spaced past the app's fast-click guard) and returns the screen.</summary>
 		public string Do(string command)
 		{

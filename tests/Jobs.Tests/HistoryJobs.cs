@@ -23,8 +23,7 @@ namespace Jobs.Tests
 		(U_Login user, string tel, string[] codes) Shop(params string[][] orders)
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			var u = app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			var u = app.StartWithOwner(tel);
 			var products = new[] { Steps.NewProduct("苹果", "水果", 5.5m, 3m, 20), Steps.NewProduct("可乐", "饮料", 3m, 1.5m, 10) };
 			app.Run(app.Server.AddProducts(u, products));
 			var codes = orders.Select(names =>
@@ -35,10 +34,7 @@ namespace Jobs.Tests
 				Assert.Equal(EnumsRespResult.Success, resp.ErrCode);
 				return resp.OrderCode;
 			}).ToArray();
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			app.LogIn(tel);
 			return (u, tel, codes);
 		}
 

@@ -20,12 +20,8 @@ namespace Jobs.Tests
 		string LogIn()
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			app.StartWithOwner(tel);
+			app.LogIn(tel);
 			return tel;
 		}
 

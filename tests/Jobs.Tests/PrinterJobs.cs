@@ -20,14 +20,10 @@ namespace Jobs.Tests
 		U_Login LogIn(params P_Product[] products)
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			var u = app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			var u = app.StartWithOwner(tel);
 			if (products.Length > 0)
-				app.Run(app.Server.AddProducts(u, products).ContinueWith(t => { t.GetAwaiter().GetResult(); return 0; }));
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+				app.Run(app.Server.AddProducts(u, products));
+			app.LogIn(tel);
 			return u;
 		}
 

@@ -19,8 +19,7 @@ namespace Jobs.Tests
 		TradeChat.TCWCFServer.U_Login LogIn(bool inCart, out TradeChat.TCWCFServer.P_Product cola, out TradeChat.TCWCFServer.P_Product chips)
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			var u = app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			var u = app.StartWithOwner(tel);
 			cola = Steps.NewProduct("可乐", "饮料", 3.5m, 2m, 20, Ean13("69" + Random.Shared.Next(100000000, 999999999) + "2"));
 			chips = Steps.NewProduct("薯片", "零食", 6m, 4m, 10, Ean13("69" + Random.Shared.Next(100000000, 999999999) + "1"));
 			app.Run(app.Server.AddProducts(u, cola, chips));
@@ -29,10 +28,7 @@ namespace Jobs.Tests
 				app.Run(app.Server.PutInCart(u, cola));
 				app.Run(app.Server.PutInCart(u, chips));
 			}
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			app.LogIn(tel);
 			return u;
 		}
 

@@ -20,12 +20,8 @@ namespace Jobs.Tests
 		/// <summary>Seeds an owner, logs in on the login page and opens the 设置 tab.</summary>
 		U_Login LogIn(string tel)
 		{
-			app.Start();
-			var owner = app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			var owner = app.StartWithOwner(tel);
+			app.LogIn(tel);
 			app.Do("tap 设置");
 			return owner;
 		}
@@ -235,10 +231,7 @@ namespace Jobs.Tests
 			var tel = AppFixture.NewPhone();
 			SeedEmployee(owner, tel, "李店员", "1003", "123456", activate: true);
 			app.Start();
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 246810");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			app.LogIn(tel, "246810");
 			app.Do("tap 设置");
 			Assert.Contains("员工管理功能只有店长和合伙人才有操作权限！", app.Do("tap 员工管理"));
 			Assert.Contains("门店管理功能只有店长和合伙人才有操作权限！", app.Do("tap 门店管理"));

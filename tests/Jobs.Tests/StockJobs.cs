@@ -23,13 +23,9 @@ namespace Jobs.Tests
 		U_Login OpenStock(params P_Product[] products)
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			var u = app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			var u = app.StartWithOwner(tel);
 			app.Run(app.Server.AddProducts(u, products));
-			app.Do("type 手机号码 " + tel);
-			app.Do("type 密码 123456");
-			app.Do("tap 登录");
-			app.WaitFor("PageSales");
+			app.LogIn(tel);
 			app.Do("tap 库存");
 			app.WaitFor(products.Last().ProductName);
 			return u;
