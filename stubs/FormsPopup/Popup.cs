@@ -1,5 +1,5 @@
 // Stand-in for FormsPopup (michaeled/FormsPopup): an in-page popup with header, body and footer sections over a
-// backdrop, placed on its page by PopupPageInitializer.
+// backdrop, placed on its page by PopupPageInitializer; while it shows, the text screen shows only it (it is modal).
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
@@ -10,7 +10,7 @@ namespace FormsPopup
 	{
 	}
 
-	public class Popup : ContentView
+	public class Popup : ContentView, Xamarin.Forms.TextUI.IOverlayView
 	{
 		readonly ContentView header = new ContentView(), body = new ContentView(), footer = new ContentView();
 

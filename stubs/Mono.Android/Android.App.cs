@@ -59,7 +59,7 @@ namespace Android.App
 
 	/// <summary>The host's start of the app, as Android's ActivityThread does when the launcher icon is tapped: the
 	/// receivers the app declares with [BroadcastReceiver] and [IntentFilter] are registered (a new one receives each
-	/// broadcast), then the activity marked [Activity (MainLauncher = true)] is created with an ACTION_MAIN intent and
+	/// broadcast) and, once per process as on a phone just started, receive BOOT_COMPLETED; then the activity marked [Activity (MainLauncher = true)] is created with an ACTION_MAIN intent and
 	/// taken through OnCreate, OnStart and OnResume. Call it on the UI thread: broadcasts are delivered there.</summary>
 	public static class ActivityThread
 	{
@@ -88,6 +88,8 @@ namespace Android.App
 						context.RegisterDeclaredReceiver (t, filter);
 					}
 				}
+				// the phone has just started: its receivers get BOOT_COMPLETED once, before the app is launched
+				context.SendBroadcast (new Intent ("android.intent.action.BOOT_COMPLETED"));
 			}
 			var main = types.FirstOrDefault (t => typeof (Activity).IsAssignableFrom (t) &&
 				((ActivityAttribute) Attribute.GetCustomAttribute (t, typeof (ActivityAttribute)))?.MainLauncher == true);

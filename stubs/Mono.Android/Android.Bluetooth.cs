@@ -1,11 +1,13 @@
 // Stand-in for Mono.Android (Android.Bluetooth): a plain adapter. The devices are the lines of the file named by
-// ANDROID_BLUETOOTH_DEVICES ("bonded <address> <name>" or "found <address> <name>"; # starts a comment): the bonded ones
+// ANDROID_BLUETOOTH_DEVICES ("bonded <address> <name>" or "found <address> <name>", a printer's line may end in the word
+// non-galrobex, which is not part of the name; # starts a comment): the bonded ones
 // are listed as paired, the found ones are reported by discovery (ACTION_DISCOVERY_STARTED, ACTION_FOUND with
 // EXTRA_DEVICE for each, ACTION_DISCOVERY_FINISHED) through the application's broadcasts.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using Android.Content;
 using Android.OS;
 using Android.Runtime;
@@ -65,7 +67,7 @@ namespace Android.Bluetooth
 					if (!known.TryGetValue (parts [1], out device))
 						known [parts [1]] = device = new BluetoothDevice (parts [1]);
 				}
-				device.Name = parts.Length > 2 ? parts [2] : null;
+				device.Name = parts.Length > 2 ? Regex.Replace (parts [2], @"\s+non-galrobex$", "") : null;
 				result.Add ((device, parts [0] == "bonded"));
 			}
 			return result;

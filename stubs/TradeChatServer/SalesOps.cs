@@ -297,6 +297,7 @@ namespace TradeChatServer
 					Id = Guid.NewGuid(),
 					ProductId = p?.Id ?? Guid.Empty,
 					ProductName = p?.Name ?? c.ProductName ?? item?.ProductName,
+					Barcode = p?.Barcode ?? item?.Barcode,
 					Category = p?.Category ?? item?.CategoryName ?? QuickCategory,
 					Price = c.Price ?? item?.Price ?? listPrice,
 					Cost = p?.Cost ?? 0,
@@ -316,11 +317,12 @@ namespace TradeChatServer
 			return new OrderOptResp { ErrCode = EnumsRespResult.Success, ErrMsg = "收款成功", OrderCode = o.Code, SalesDate = o.SalesDate };
 		}
 
-		static P_OrderDetail DetailOf(OrderLine l) => new P_OrderDetail { OrderDetailID = l.Id.ToString(), ProductName = l.ProductName, Price = l.Price, Qty = l.Qty };
+		static P_OrderDetail DetailOf(OrderLine l) => new P_OrderDetail { OrderDetailID = l.Id.ToString(), ProductName = l.ProductName, Barcode = l.Barcode, CategoryName = l.Category, Price = l.Price, Qty = l.Qty };
 
-		static P_CancelOrder CancelOf(CancelLine c) => new P_CancelOrder
+		static P_CancelOrder CancelOf(Order o, CancelLine c) => new P_CancelOrder
 		{
-			OrderDetailID = c.LineId.ToString(), ProductName = c.ProductName, Price = c.Price, Qty = c.Qty, Remark = c.Remark, UserID = c.UserId
+			OrderDetailID = c.LineId.ToString(), ProductName = c.ProductName, Barcode = o.Lines.FirstOrDefault(l => l.Id == c.LineId)?.Barcode,
+			CategoryName = o.Lines.FirstOrDefault(l => l.Id == c.LineId)?.Category, Price = c.Price, Qty = c.Qty, Remark = c.Remark, UserID = c.UserId
 		};
 
 		static P_Order OrderOf(Order o) => new P_Order
@@ -339,7 +341,7 @@ namespace TradeChatServer
 			Discount = o.Discount,
 			ProductCount = o.ProductCount,
 			Details = new ObservableCollection<P_OrderDetail>(o.Lines.Select(DetailOf)),
-			Cancelorders = new ObservableCollection<P_CancelOrder>(o.Cancels.Select(CancelOf))
+			Cancelorders = new ObservableCollection<P_CancelOrder>(o.Cancels.Select(c => CancelOf(o, c)))
 		};
 
 		OrderListResp Orders(Guid shopid, DateTime from, DateTime to)
@@ -376,7 +378,7 @@ namespace TradeChatServer
 			{
 				ErrCode = EnumsRespResult.Success,
 				Details = new ObservableCollection<P_OrderDetail>(o.Lines.Select(DetailOf)),
-				CancelOrders = new ObservableCollection<P_CancelOrder>(o.Cancels.Select(CancelOf))
+				CancelOrders = new ObservableCollection<P_CancelOrder>(o.Cancels.Select(c => CancelOf(o, c)))
 			};
 		}
 

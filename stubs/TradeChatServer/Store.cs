@@ -91,6 +91,7 @@ namespace TradeChatServer
 		public Guid Id { get; set; }
 		public Guid ProductId { get; set; }
 		public string ProductName { get; set; }
+		public string Barcode { get; set; }
 		public string Category { get; set; }
 		public decimal Price { get; set; }
 		public decimal Cost { get; set; }

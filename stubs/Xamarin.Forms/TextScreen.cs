@@ -26,6 +26,9 @@ namespace Xamarin.Forms.TextUI
 	// A modal page drawn over the page beneath it (a popup): the page beneath stays appeared.
 	public interface IOverlayPage { }
 
+	// A view drawn over the views beside it in its grid (an in-page popup): while it is visible, only it is shown.
+	public interface IOverlayView { }
+
 	public sealed class ScreenItem
 	{
 		public ScreenItem(string text = null, Action tap = null) { Text = text; Tap = tap; }
@@ -375,6 +378,7 @@ namespace Xamarin.Forms.TextUI
 			line = (line ?? "").Trim();
 			var match = Regex.Match(line, @"^(\S+)(?:\s+(\S+))?(?:\s(.*))?$");
 			string verb = match.Success ? match.Groups[1].Value.ToLowerInvariant() : "", what = match.Groups[2].Value, rest = match.Groups[3].Value;
+			if (verb == "tap" || verb == "refresh") what = line.Substring(verb.Length).Trim();	// the target is the rest of the line
 			lock (s_lock) s_toasts.Clear();
 			switch (verb)
 			{
@@ -607,6 +611,9 @@ namespace Xamarin.Forms.TextUI
 				case StackLayout stack:
 					Combine(lines, stack.Children.Select(c => Draw(c, targets)).ToList(), stack.Orientation == StackOrientation.Horizontal);
 					break;
+				case Grid grid when grid.Children.LastOrDefault(c => c is IOverlayView && c.IsVisible) is View overlay:
+					lines.AddRange(Draw(overlay, targets));
+					break;
 				case Grid grid:
 					foreach (var row in grid.Children.OrderBy(Grid.GetRow).ThenBy(Grid.GetColumn).GroupBy(Grid.GetRow))
 						Combine(lines, row.Select(c => Draw(c, targets)).ToList(), true);
@@ -732,6 +739,9 @@ namespace Xamarin.Forms.TextUI
 
 		static void TypeInto(VisualElement field, string text)
 		{
+			// a numeric keyboard (Android's signed decimal number field) types digits, a leading sign and one decimal point
+			if (field is InputView input && input.Keyboard == Keyboard.Numeric && !Regex.IsMatch(text, @"^[-+]?\d*\.?\d*$"))
+				throw new CommandException($"'{text}': the numeric keyboard types only digits, a leading sign and a decimal point");
 			field.Focus();
 			if (field is Entry entry) { entry.Text = text; entry.SendCompleted(); }
 			else if (field is Editor editor) { editor.Text = text; editor.SendCompleted(); }

@@ -17,8 +17,7 @@ namespace Jobs.Tests
 		public void LogIn()
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			app.StartWithOwner(tel);
 			app.Do("type 手机号码 " + tel);
 			app.Do("type 密码 654321");
 			app.Do("tap 登录");
@@ -29,14 +28,14 @@ namespace Jobs.Tests
 			app.Do("tap 登录");
 			var screen = app.WaitFor("PageSales");
 			Assert.Contains("库存", screen);	// the five tabs of HomePage
+			Assert.Contains("I/DeviceBootReceiver: GpPrintService.start", app.Logcat.ToString());	// started at the phone's boot
 		}
 
 		[Fact]
 		public void RegisterShop()
 		{
 			string used = AppFixture.NewPhone(), tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(used, "123456", "别人的店"));
+			app.StartWithOwner(used);
 			app.Do("tap 注册新账号");
 			app.Do("type 店铺名称 东街便利店");
 			app.Do("type 手机号码 " + used);
@@ -65,8 +64,7 @@ namespace Jobs.Tests
 		public void ResetForgottenPassword()
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
+			app.StartWithOwner(tel);
 			app.Do("tap 忘记密码");
 			app.Do("type 手机号码 " + tel);
 			app.Do("tap 发送验证码");
@@ -77,16 +75,15 @@ namespace Jobs.Tests
 			app.Do("tap <确定>");
 			Assert.Contains("密码设置成功", app.WaitFor("!!"));
 			app.Do("tap 确定");
-			LogInAs(tel, "new888");
+			app.LogIn(tel, "new888");
 		}
 
 		[Fact]
 		public void ChangePassword()
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
-			LogInAs(tel, "123456");
+			app.StartWithOwner(tel);
+			app.LogIn(tel);
 			app.Do("tap 设置");
 			app.Do("tap 账号");
 			app.Do("tap 修改登录密码");
@@ -101,25 +98,22 @@ namespace Jobs.Tests
 			app.Do("tap 退出账号");
 			app.Do("tap 重新登录");
 			app.WaitFor("LoginPage");
-			LogInAs(tel, "pwd2024");
+			app.LogIn(tel, "pwd2024");
 		}
 
 		[Fact]
 		public void LogOut()
 		{
 			var tel = AppFixture.NewPhone();
-			app.Start();
-			app.Run(app.Server.RegisterOwner(tel, "123456", "掌信小店"));
-			LogInAs(tel, "123456");
+			app.StartWithOwner(tel);
+			app.LogIn(tel);
 			app.Do("tap 设置");
 			Assert.Contains("退出程序或者回到登录界面重新登录", app.Do("tap 退出登录"));
 			app.Do("tap 重新登录");	// ("直接退出" ends the process, as Android's KillProcess does)
 			var login = app.WaitFor("LoginPage");
 			Assert.Contains("{(手机号码)}", login);	// a fresh login page
-			LogInAs(tel, "123456");
+			app.LogIn(tel);
 		}
-
-		void LogInAs(string tel, string pwd) => Assert.Contains("库存", app.LogIn(tel, pwd));
 
 		/// <summary>The verification code in the last SMS the gateway sent to the phone.</summary>
 		string Code(string tel, string lead)

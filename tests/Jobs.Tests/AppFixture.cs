@@ -26,6 +26,8 @@ namespace Jobs.Tests
 		public string AnalyticsLog => Path.Combine(Folder, "analytics.log");
 		public string BarcodeImage => Path.Combine(Folder, "barcode.png");
 		public string DataDir => Path.Combine(Folder, "data");
+		public string Devices => Path.Combine(Folder, "bluetooth.txt");
+		public StringWriter Logcat { get; } = new StringWriter();	// the app's Log lines
 		Activity activity;
 		static int phones;
 
@@ -41,9 +43,9 @@ namespace Jobs.Tests
 			Set("TRADECHAT_PHOTO_DIR", PhotoDir);
 			Set("TRADECHAT_BARCODE_IMAGE", BarcodeImage);
 			Set("ANDROID_DATA_DIR", DataDir);
-			var devices = Path.Combine(Folder, "bluetooth.txt");
-			File.WriteAllText(devices, "bonded 00:11:22:33:44:55 GP-58 printer\nbonded 00:11:22:33:44:66 GP-label printer\n");
-			Set("ANDROID_BLUETOOTH_DEVICES", devices);
+			File.WriteAllText(Devices, "bonded 00:11:22:33:44:55 GP-58 printer\nbonded 00:11:22:33:44:66 GP-label printer\n");
+			Set("ANDROID_BLUETOOTH_DEVICES", Devices);
+			System.Diagnostics.Trace.Listeners.Add(new System.Diagnostics.TextWriterTraceListener(Logcat));
 			Directory.CreateDirectory(PhotoDir);
 		}
 

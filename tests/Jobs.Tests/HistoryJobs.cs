@@ -38,14 +38,14 @@ namespace Jobs.Tests
 			return (u, tel, codes);
 		}
 
-		/// <summary>Taps a print button; if the app says the printer is not connected, connects GP-58 through the page it
+		/// <summary>Taps a print button (commands split by ';'); if the app says the printer is not connected, connects GP-58 through the page it
 		/// offers (去连接) and taps again. Returns the readable text of the printer job that shows all the texts.</summary>
 		string Print(string tap, params string[] texts)
 		{
 			string job = null;
 			Func<bool> printed = () => (job = Directory.Exists(app.PrinterDir) ? Directory.GetFiles(app.PrinterDir, "job-*.txt")
 				.Select(File.ReadAllText).FirstOrDefault(t => texts.All(t.Contains)) : null) != null;
-			app.Do(tap);
+			foreach (var command in tap.Split(';')) app.Do(command);
 			TextScreen.Pump(() => printed() || TextScreen.Render().Contains("打印机未连接"), TimeSpan.FromSeconds(10));
 			if (job == null && TextScreen.Render().Contains("打印机未连接"))
 			{
@@ -54,7 +54,7 @@ namespace Jobs.Tests
 				app.Do("tap GP-58");
 				app.WaitFor("已连接");
 				app.Do("back");
-				app.Do(tap);
+				foreach (var command in tap.Split(';')) app.Do(command);
 			}
 			Assert.True(TextScreen.Pump(printed, TimeSpan.FromSeconds(10)), "nothing printed with " + string.Join(", ", texts));
 			return job;
@@ -109,9 +109,9 @@ namespace Jobs.Tests
 			app.Do("type 5 坏果");
 			app.Do("tap 确 定");
 			Assert.Matches(@"退款信息\s+≡\s+苹果\s+￥5\.5\s+退货数量:2\s+备注:坏果", WaitAll("退货数量:2"));
-			Assert.Equal(20 - 3 + 2, app.Run(app.Server.Product(u, "苹果")).StoreQty);	// two put back in stock
-			app.Do("tap more_11_28");
-			var slip = Print("tap 打印退货单", "退货单", codes[0]);
+			var apple = app.Run(app.Server.Product(u, "苹果"));
+			Assert.Equal(20 - 3 + 2, apple.StoreQty);	// two put back in stock
+			var slip = Print("tap more_11_28;tap 打印退货单", "退货单", codes[0]);
 			Assert.Matches(@"苹果\s+\[MOTION 7,0\]\s+2\s+5\.5\s+11", slip);
 			Assert.DoesNotContain("可乐", slip);
 			app.Do("tap more_11_28");
@@ -123,8 +123,8 @@ namespace Jobs.Tests
 				var sheet = book.Worksheet(1);
 				Func<string, string> cell = c => sheet.Cell(c).GetString();
 				Assert.Equal(codes[0], cell("B1"));
-				Assert.Equal(new[] { "苹果", "3", "5.5", "可乐", "1" }, new[] { "A4", "D4", "E4", "A5", "D5" }.Select(cell));
-				Assert.Equal(new[] { "退货信息:", "苹果", "2", "坏果" }, new[] { "A7", "A9", "D9", "F9" }.Select(cell));
+				Assert.Equal(new[] { "苹果", apple.Barcode, "水果", "3", "5.5", "可乐", "饮料", "1" }, new[] { "A4", "B4", "C4", "D4", "E4", "A5", "C5", "D5" }.Select(cell));
+				Assert.Equal(new[] { "退货信息:", "苹果", apple.Barcode, "水果", "2", "坏果" }, new[] { "A7", "A9", "B9", "C9", "D9", "F9" }.Select(cell));
 			}
 		}
 

@@ -74,7 +74,8 @@ namespace Jobs.Tests
 		{
 			LogIn();
 			app.Do("tap 设置");
-			Assert.Contains("(web )", app.Do("tap 操作指南"));	// the guide's PDF is not in the project: an empty page
+			Assert.Contains("(web file:///android_asset/OperationGuide.pdf)", app.Do("tap 操作指南"));	// 005's asset, beside the app
+			Assert.StartsWith("%PDF", File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "Assets", "OperationGuide.pdf")));
 			app.Do("back");
 			Assert.Contains("1. 用户使用手机号码注册账号", app.Do("tap 使用条款"));
 			app.Do("back");

@@ -71,6 +71,30 @@ namespace Jobs.Tests
 			Assert.Matches("GP-label printer.*未连接", screen);
 			screen = app.Do("tap 断开");
 			Assert.DoesNotContain("已连接", screen);
+			File.AppendAllText(app.Devices, "found 00:11:22:33:44:77 GP-found printer\n");	// a printer found by a search
+			app.Do("back");
+			Assert.Contains("GP-found printer", app.Do("tap 蓝牙连接打印机") + app.WaitFor("搜索完毕"));
+			app.Do("tap GP-found printer");
+			app.WaitFor("已连接");
+			app.Do("back");
+			screen = app.Do("tap 蓝牙连接打印机");	// paired by the connection: among the paired printers, connected
+			Assert.Matches("已配对.*GP-found printer.*已连接.*未配对", screen.Replace("\n", " "));
+			app.Do("tap 断开");
+		}
+
+		[Fact]
+		public void RefuseOtherMakersPrinter()
+		{
+			LogIn();
+			File.AppendAllText(app.Devices, "bonded 00:11:22:33:44:88 XP-80 printer non-galrobex\n");
+			UsePrinter(null);
+			app.Do("tap 蓝牙连接打印机");
+			app.Do("tap XP-80 printer");
+			app.WaitFor("请用Galrobex打印机!");
+			Assert.Matches("XP-80 printer.*未连接", app.WaitFor("未配对"));	// the loading popup closed
+			app.Do("back");
+			UsePrinter("GP-58 printer");	// the port is free again
+			UsePrinter(null);
 		}
 
 		[Fact]

@@ -95,8 +95,7 @@ namespace Jobs.Tests
 			s = app.WaitFor("<西城分店>");	// back on 设置, whose shop list (the 切换门店 sheet) the page refreshed
 			Assert.Contains("<掌信总店>", s);
 			Assert.Contains("<东城分店>", s);
-			Assert.Matches(@"切换门店\s+\[\d+\]掌信总店", s);
-			app.Do("tap 取消");
+			Assert.Matches(@"切换门店\s+\[\d+\]掌信总店", app.Do("tap 取消"));	// the page beneath the sheet
 			app.Do("tap 门店管理");
 			s = app.WaitFor("{西城分店}");
 			app.Do("tap " + After(s, "{掌信总店}"));

@@ -47,7 +47,8 @@ namespace JavaSdk.Galrobex
 		void SetState (int printerId, int state) => Broadcast (new Intent (GpCom.ACTION_CONNECT_STATUS).PutExtra ("connect.status", state), printerId);
 
 		/// <summary>Opens a Bluetooth port (port type 4; this machine has no USB or network printers). The connection is
-		/// reported by broadcast: connecting, then connected and valid printer, or none when no printer answers.</summary>
+		/// reported by broadcast: connecting, then connected and valid (or invalid: not a Galrobex printer), or none when no
+		/// printer answers.</summary>
 		public int OpenPort (int printerId, int portType, string deviceName, int portNumber)
 		{
 			var port = PortOf (printerId);
@@ -70,8 +71,17 @@ namespace JavaSdk.Galrobex
 				SetState (printerId, STATE_NONE);
 				return Code (GpCom.ERROR_CODE.SUCCESS);
 			}
-			PortParamDataBase.Insert (printerId, new PortParameters { PortType = portType, BluetoothAddr = device.Address, PortNumber = portNumber });
+			device.Bond ();
 			SetState (printerId, STATE_CONNECTED);
+			if (!device.IsGalrobex) {	// another maker's printer answers, but not as a Galrobex one: the port is closed again
+				lock (port) {
+					port.State = STATE_NONE;
+					port.Device = null;
+				}
+				SetState (printerId, STATE_INVALID_PRINTER);
+				return Code (GpCom.ERROR_CODE.SUCCESS);
+			}
+			PortParamDataBase.Insert (printerId, new PortParameters { PortType = portType, BluetoothAddr = device.Address, PortNumber = portNumber });
 			SetState (printerId, STATE_VALID_PRINTER);
 			return Code (GpCom.ERROR_CODE.SUCCESS);
 		}

@@ -9,9 +9,9 @@ using System.Text.RegularExpressions;
 
 namespace JavaSdk.Galrobex
 {
-	/// <summary>A printer of the Bluetooth devices file (env TRADECHAT_BLUETOOTH_DEVICES, else ANDROID_BLUETOOTH_DEVICES, the
-	/// Bluetooth adapter's: lines "address name", or "bonded|found address name"; '#' starts a comment). A printer whose
-	/// name holds the word "label" (or "tsc") speaks TSPL (labels), the others ESC/POS (receipts).</summary>
+	/// <summary>A printer of the Bluetooth devices file (env ANDROID_BLUETOOTH_DEVICES, the Bluetooth adapter's: lines
+	/// "bonded|found address name"; '#' starts a comment). A printer whose name holds the word "label" (or "tsc") speaks
+	/// TSPL (labels), the others ESC/POS (receipts); a line ending in the word "non-galrobex" is another maker's printer.</summary>
 	sealed class PrinterDevice
 	{
 		PrinterDevice (string address, string name)
@@ -19,11 +19,15 @@ namespace JavaSdk.Galrobex
 			Address = address;
 			Name = name;
 			IsLabelPrinter = Regex.IsMatch (name, @"\b(label|tsc|tspl)\b", RegexOptions.IgnoreCase);
+			IsGalrobex = !Regex.IsMatch (name, @"\snon-galrobex$", RegexOptions.IgnoreCase);
 		}
 
 		public string Address { get; }
 		public string Name { get; }
 		public bool IsLabelPrinter { get; }
+		public bool IsGalrobex { get; }
+
+		static string DevicesFile => Environment.GetEnvironmentVariable ("ANDROID_BLUETOOTH_DEVICES");
 
 		/// <summary>The status byte the printer answers to a status query: ESC/POS bits 1 and 4 always set, TSPL 0; no fault
 		/// bits (online, cover closed, paper present).</summary>
@@ -34,9 +38,7 @@ namespace JavaSdk.Galrobex
 		/// <summary>The printer at a Bluetooth address, or null when none is in range (not in the devices file).</summary>
 		public static PrinterDevice Find (string address)
 		{
-			var path = Environment.GetEnvironmentVariable ("TRADECHAT_BLUETOOTH_DEVICES");
-			if (string.IsNullOrEmpty (path))
-				path = Environment.GetEnvironmentVariable ("ANDROID_BLUETOOTH_DEVICES");
+			var path = DevicesFile;
 			if (string.IsNullOrEmpty (path) || !File.Exists (path))
 				return null;
 			foreach (var raw in File.ReadAllLines (path)) {
@@ -46,6 +48,13 @@ namespace JavaSdk.Galrobex
 					return new PrinterDevice (parts [0], parts.Length > 1 ? parts [1].Trim () : "");
 			}
 			return null;
+		}
+
+		/// <summary>Pairs the device, as connecting to a device found by a search does on Android: its line says bonded from now on.</summary>
+		public void Bond ()
+		{
+			var lines = File.ReadAllLines (DevicesFile);
+			File.WriteAllLines (DevicesFile, lines.Select (l => Regex.Replace (l, @"^(\s*)found(\s+" + Regex.Escape (Address) + @"\b)", "$1bonded$2", RegexOptions.IgnoreCase)));
 		}
 
 		/// <summary>Prints a job: its bytes go to job-NNNN-kind.bin in the output folder, their decoding to job-NNNN-kind.txt.
