@@ -203,9 +203,27 @@ namespace TradeChat.Views
                                 }
                                 Navigation.PushModalAsync(new ShopInfoPage(), false);
                                 break;
-                            case "会员管理": if (!Utils.isFastClick()) Navigation.PushAsync(new PageMember(), false); break;
-                            case "店铺二维码": if (!Utils.isFastClick()) Navigation.PushModalAsync(new ShowQRCodePage("店铺二维码"), false); break;
-                            case "云同步": if (!Utils.isFastClick()) Navigation.PushModalAsync(new CloudSyncPage(), false); break;
+                            case "会员管理":
+                                if (Utils.isFastClick())
+                                {
+                                    return;
+                                }
+                                Navigation.PushAsync(new PageMember(), false);
+                                break;
+                            case "店铺二维码":
+                                if (Utils.isFastClick())
+                                {
+                                    return;
+                                }
+                                Navigation.PushModalAsync(new ShowQRCodePage("店铺二维码"), false);
+                                break;
+                            case "云同步":
+                                if (Utils.isFastClick())
+                                {
+                                    return;
+                                }
+                                Navigation.PushModalAsync(new CloudSyncPage(), false);
+                                break;
                             default:
                                 break;
                         }
@@ -273,7 +291,13 @@ namespace TradeChat.Views
                                 }
                                 Navigation.PushModalAsync(new PrinterSetPage(), false);
                                 break;
-                            case "标签内容": if (!Utils.isFastClick()) Navigation.PushModalAsync(new TagContentPage(), false); break;
+                            case "标签内容":
+                                if (Utils.isFastClick())
+                                {
+                                    return;
+                                }
+                                Navigation.PushModalAsync(new TagContentPage(), false);
+                                break;
                             case "购买打印机":
                                 if (Utils.isFastClick())
                                 {
