@@ -44,8 +44,6 @@ namespace Android.Content
 
 		public virtual bool BindService (Intent service, IServiceConnection conn, Bind flags) => Services.Bind (this, service, conn, flags);
 
-		public virtual void UnbindService (IServiceConnection conn) => Services.Unbind (conn);
-
 		/// <summary>Registers the receiver for the filter's actions; broadcasts reach it on the registering thread's context.</summary>
 		public virtual Intent RegisterReceiver (BroadcastReceiver receiver, IntentFilter filter)
 		{
@@ -61,14 +59,6 @@ namespace Android.Content
 		{
 			lock (Receivers)
 				Receivers.Add (new Registration { Declared = receiver, Filter = filter, Context = this, Thread = SynchronizationContext.Current });
-		}
-
-		public virtual void UnregisterReceiver (BroadcastReceiver receiver)
-		{
-			lock (Receivers) {
-				if (receiver == null || Receivers.RemoveAll (r => r.Receiver == receiver) == 0)
-					throw new Java.Lang.IllegalArgumentException ("Receiver not registered: " + receiver);
-			}
 		}
 
 		/// <summary>Delivers the intent to every registered receiver whose filter matches (posted, as Android does).</summary>
@@ -98,11 +88,10 @@ namespace Android.Content
 
 		static readonly List<Registration> Receivers = new List<Registration> ();
 
-		/// <summary>The running services (one instance per class) and the connections bound to them.</summary>
+		/// <summary>The running services (one instance per class).</summary>
 		static class Services
 		{
 			static readonly Dictionary<Type, Android.App.Service> running = new Dictionary<Type, Android.App.Service> ();
-			static readonly Dictionary<IServiceConnection, ComponentName> bound = new Dictionary<IServiceConnection, ComponentName> ();
 
 			static Type Resolve (Intent intent)
 			{
@@ -147,22 +136,12 @@ namespace Android.Content
 					service = Start (context, intent);
 				}
 				var binder = service.OnBind (intent);
-				lock (bound)
-					bound [conn] = service.Component;
 				var thread = SynchronizationContext.Current;
 				if (thread != null)
 					thread.Post (_ => conn.OnServiceConnected (service.Component, binder), null);
 				else
 					conn.OnServiceConnected (service.Component, binder);
 				return true;
-			}
-
-			public static void Unbind (IServiceConnection conn)
-			{
-				lock (bound) {
-					if (!bound.Remove (conn))
-						throw new Java.Lang.IllegalArgumentException ("Service not registered: " + conn);
-				}
 			}
 		}
 	}
@@ -222,11 +201,8 @@ namespace Android.Content
 		[Register ("putExtra", "(Ljava/lang/String;Landroid/os/Parcelable;)Landroid/content/Intent;", "")]
 		public Intent PutExtra (string name, IParcelable value) { extras [name] = value; return this; }
 
-		public bool HasExtra (string name) => extras.ContainsKey (name);
 		[Register ("getIntExtra", "(Ljava/lang/String;I)I", "")]
 		public int GetIntExtra (string name, int defaultValue) => extras.TryGetValue (name, out var v) && v is int i ? i : defaultValue;
-		[Register ("getStringExtra", "(Ljava/lang/String;)Ljava/lang/String;", "")]
-		public string GetStringExtra (string name) => extras.TryGetValue (name, out var v) ? v as string : null;
 		[Register ("getByteArrayExtra", "(Ljava/lang/String;)[B", "")]
 		public byte [] GetByteArrayExtra (string name) => extras.TryGetValue (name, out var v) ? v as byte [] : null;
 		public Java.Lang.Object GetParcelableExtra (string name) => extras.TryGetValue (name, out var v) ? v as Java.Lang.Object : null;
@@ -247,7 +223,6 @@ namespace Android.Content
 
 		public int Priority { get; set; }
 		public void AddAction (string action) { if (action != null && !actions.Contains (action)) actions.Add (action); }
-		public bool HasAction (string action) => actions.Contains (action);
 		internal bool Match (Intent intent) => intent?.Action != null && actions.Contains (intent.Action);
 	}
 

@@ -22,7 +22,6 @@ namespace Android.Graphics
 		public byte R => (byte) (argb >> 16);
 		public byte G => (byte) (argb >> 8);
 		public byte B => (byte) argb;
-		public int ToArgb () => argb;
 
 		public static implicit operator int (Color color) => color.argb;
 
@@ -57,7 +56,6 @@ namespace Android.Graphics
 
 		public int Width => Pixels.Width;
 		public int Height => Pixels.Height;
-		public bool IsRecycled => pixels == null;
 
 		public void Recycle ()
 		{

@@ -77,7 +77,6 @@ namespace Android.OS
 		public void Recycle () { values.Clear (); position = 0; }
 		public int DataPosition () => position;
 		public void SetDataPosition (int pos) => position = Math.Max (0, Math.Min (pos, values.Count));
-		public int DataSize () => values.Count;
 
 		void Write (object value)
 		{

@@ -151,8 +151,6 @@ namespace Android.Widget
 			}
 		}
 
-		public void Toggle () => Checked = !Checked;
-
 		public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
 		public partial class CheckedChangeEventArgs : EventArgs

@@ -78,12 +78,6 @@ namespace TradeChatServer
 		public ProductResp GetProductByShopID(Guid shopid, int pageIndex, int pageSize, out int totalRecord) =>
 			Query(shopid, null, null, 1, EnumsOrderby.DateTime, true, pageIndex, pageSize, false, out totalRecord);
 
-		public ProductResp GetProductByName(Guid shopid, string name, int pageIndex, int pageSize, out int totalRecord) =>
-			Query(shopid, null, name ?? "", null, EnumsOrderby.DateTime, true, pageIndex, pageSize, true, out totalRecord);
-
-		public ProductResp GetProductByCategory(Guid shopid, string category, int pageIndex, int pageSize, out int totalRecord) =>
-			Query(shopid, category, null, null, EnumsOrderby.DateTime, true, pageIndex, pageSize, true, out totalRecord);
-
 		public ProductResp GetProductByCondition(string category, string productname, Guid shopid, int stocks, EnumsOrderby orderby,
 			bool isDesc, int pageIndex, int pageSize, out int totalRecord) =>
 			Query(shopid, category, productname, stocks, orderby, isDesc, pageIndex, pageSize, true, out totalRecord);

@@ -9,7 +9,6 @@
 //   TRADECHAT_SMS_PORT     second port for the SMS gateway only, default 8888 ("off": none); sms.aspx is served on both
 //   TRADECHAT_STORE_FILE   the JSON store, default tradechat-store.json in the working folder
 //   TRADECHAT_SMS_LOG      file each SMS (phone, text) is appended to, default sms.log in the working folder
-//   TRADECHAT_LATEST_VERSION  the version GetLatestVersion knows as newest (else the newest a client reported)
 // The first line printed is "TradeChatServer listening on http://127.0.0.1:PORT/TradeChatService.svc".
 using System;
 using System.Collections.Concurrent;
@@ -55,9 +54,6 @@ namespace TradeChatServer
 				smsPort = envSms == "off" ? 0 : int.Parse(envSms);
 
 			var store = new Store(storeFile);
-			var latest = Environment.GetEnvironmentVariable("TRADECHAT_LATEST_VERSION");
-			if (!string.IsNullOrEmpty(latest))
-				store.Data.LatestVersion = latest;
 			var soap = new SoapDispatcher(new TradeChatService(store), store);
 			var sms = new SmsGateway(Path.GetFullPath(smsLog));
 
@@ -82,7 +78,8 @@ namespace TradeChatServer
 		}
 	}
 
-	/// <summary>SOAP 1.1 dispatch of the 54 operations of ITradeChatService onto TradeChatService.</summary>
+	/// <summary>SOAP 1.1 dispatch of the operations of ITradeChatService onto TradeChatService; an operation it has no
+	/// handler for (one the app never calls) is answered with a SOAP fault.</summary>
 	public class SoapDispatcher
 	{
 		const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
@@ -108,7 +105,6 @@ namespace TradeChatServer
 			this.service = service;
 			this.store = store;
 			var contract = typeof(ITradeChatService);
-			var missing = new List<string>();
 			foreach (var begin in contract.GetMethods().Where(m => m.Name.StartsWith("Begin")))
 			{
 				var name = begin.Name.Substring(5);
@@ -122,12 +118,8 @@ namespace TradeChatServer
 				};
 				var types = op.In.Select(p => p.ParameterType).Concat(op.Out.Select(p => p.ParameterType)).ToArray();
 				op.Handler = service.GetType().GetMethod(name, types);
-				if (op.Handler == null || op.Handler.ReturnType != op.Result)
-					missing.Add(name);
 				ops[name] = op;
 			}
-			if (missing.Count > 0)
-				throw new InvalidOperationException("No handler for: " + string.Join(", ", missing));
 		}
 
 		DataContractSerializer Serializer(Type type, string name) =>
@@ -145,6 +137,8 @@ namespace TradeChatServer
 			{
 				var (op, args) = Read(body, ctx.Request.Headers["SOAPAction"].ToString());
 				opName = op.Name;
+				if (op.Handler == null)
+					throw new NotSupportedException("The TradeChat service stand-in does not serve " + op.Name + ": the app never calls it.");
 				object result;
 				lock (store)
 				{

@@ -196,45 +196,6 @@ namespace TradeChatServer
 			return twelve + ((10 - sum % 10) % 10);
 		}
 
-		public ShoppingCartItemsResp LowStocksByCart(ObservableCollection<P_ShoppingCart> carts, Guid shopid)
-		{
-			var low = new ObservableCollection<P_ShoppingCart>();
-			foreach (var c in carts ?? new ObservableCollection<P_ShoppingCart>())
-			{
-				if (c.ProductID == Guid.Empty)
-					continue;
-				var p = store.ProductById(c.ProductID);
-				if (p == null || p.ShopId != shopid)
-					return new ShoppingCartItemsResp { ErrCode = EnumsRespResult.NonExistent, ErrMsg = "商品“" + c.ProductName + "”不存在或已被删除！" };
-				int wanted = (carts.Where(x => x.ProductID == c.ProductID).Sum(x => x.Qty));
-				if (wanted > p.StoreQty)
-				{
-					var line = new P_ShoppingCart
-					{
-						CartID = c.CartID, ProductID = p.Id, ShopInfoID = shopid, ProductName = p.Name, BarCode = p.Barcode,
-						CategoryName = p.Category, ProductPrice = p.Price, Price = c.Price, Qty = c.Qty, IsinStore = true
-					};
-					low.Add(line);
-				}
-			}
-			return new ShoppingCartItemsResp
-			{
-				ErrCode = EnumsRespResult.Success,
-				ErrMsg = low.Count == 0 ? "库存充足" : low.Count + "种商品库存不足",
-				ShoppingCartlist = low
-			};
-		}
-
-		public ShoppingCartOptResp LowStocksByProduct(Guid productid, Guid shopid)
-		{
-			var p = store.ProductById(productid);
-			if (p == null || p.ShopId != shopid)
-				return CartResp(EnumsRespResult.NonExistent, "商品不存在或已被删除！");
-			if (p.StoreQty <= 0)
-				return CartResp(EnumsRespResult.Failure, "商品“" + p.Name + "”库存不足，当前库存" + p.StoreQty);
-			return CartResp(EnumsRespResult.Success, "当前库存" + p.StoreQty);
-		}
-
 		// ---- orders ----
 
 		string NewOrderCode(DateTime now)
@@ -359,8 +320,6 @@ namespace TradeChatServer
 				CancelPrice = cancels.Sum(c => c.Price * c.Qty)
 			};
 		}
-
-		public OrderListResp GetOrderByDate(DateTime date, Guid shopid) => Orders(shopid, date.Date, date.Date.AddDays(1));
 
 		public OrderListResp GetOrderByDateRange(DateTime startD, DateTime endD, Guid shopid)
 		{
@@ -514,32 +473,6 @@ namespace TradeChatServer
 				Title = n.Title, Contents = n.Contents, Description = n.Description, StartDate = n.StartDate, EndDate = n.EndDate, SendDate = n.SendDate
 			});
 			return new NoticelistResp { ErrCode = EnumsRespResult.Success, Notices = new ObservableCollection<P_Notice>(list) };
-		}
-
-		public FeedbackResp AddFeedback(Guid userid, S_Feedback feedback)
-		{
-			if (store.UserById(userid) == null)
-				return new FeedbackResp { ErrCode = EnumsRespResult.NonExistent, ErrMsg = "账号不存在！" };
-			Data.Feedbacks.Add(new Feedback { UserId = userid, Date = DateTime.Now });
-			return new FeedbackResp { ErrCode = EnumsRespResult.Success, ErrMsg = "感谢您的反馈，我们将尽快联系为您解决困扰！" };
-		}
-
-		/// <summary>The newest version the service knows (set by TRADECHAT_LATEST_VERSION, or the newest a client reported).</summary>
-		public VersionResp GetLatestVersion(string version)
-		{
-			static Version Parse(string v) => System.Version.TryParse(v ?? "", out var r) ? r : null;
-			var given = Parse(version);
-			if (given == null)
-				return new VersionResp { ErrCode = EnumsRespResult.Failure, ErrMsg = "无效的版本号！" };
-			var latest = Parse(Data.LatestVersion);
-			if (latest == null || given > latest)
-			{
-				Data.LatestVersion = version;
-				latest = given;
-			}
-			if (latest > given)
-				return new VersionResp { ErrCode = EnumsRespResult.Success, ErrMsg = "发现新版本" + Data.LatestVersion + "，请更新！", Version = new S_Version() };
-			return new VersionResp { ErrCode = EnumsRespResult.NonExistent, ErrMsg = "当前已是最新版本" };
 		}
 	}
 }

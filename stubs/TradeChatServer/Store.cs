@@ -143,12 +143,6 @@ namespace TradeChatServer
 		public DateTime SendDate { get; set; }
 	}
 
-	public class Feedback
-	{
-		public Guid UserId { get; set; }
-		public DateTime Date { get; set; }
-	}
-
 	public class StoreData
 	{
 		public List<User> Users { get; set; } = new List<User>();
@@ -159,8 +153,6 @@ namespace TradeChatServer
 		public List<CartItem> Carts { get; set; } = new List<CartItem>();
 		public List<Order> Orders { get; set; } = new List<Order>();
 		public List<Notice> Notices { get; set; } = new List<Notice>();
-		public List<Feedback> Feedbacks { get; set; } = new List<Feedback>();
-		public string LatestVersion { get; set; }
 	}
 
 	/// <summary>The store: loaded once, saved after every operation that changed it.</summary>

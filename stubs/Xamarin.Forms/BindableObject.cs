@@ -113,15 +113,6 @@ namespace Xamarin.Forms
 
 		public void SetValue(BindableProperty property, object value) => SetValueCore(property, value, Source.Local);
 
-		public void ClearValue(BindableProperty property)
-		{
-			if (!_slots.TryGetValue(property, out var slot)) return;
-			slot.Local = slot.FromStyle = false;
-			Assign(property, slot, property.DefaultValue, Source.Local);
-		}
-
-		public bool IsSet(BindableProperty property) => _slots.TryGetValue(property, out var slot) && (slot.Local || slot.FromStyle || slot.Expression != null);
-
 		internal void SetValueCore(BindableProperty property, object value, Source source)
 		{
 			if (property == null) throw new ArgumentNullException(nameof(property));

@@ -333,7 +333,6 @@ namespace Xamarin.Forms
 	public class HtmlWebViewSource : WebViewSource
 	{
 		public string Html { get; set; }
-		public string BaseUrl { get; set; }
 	}
 
 	public class WebView : View

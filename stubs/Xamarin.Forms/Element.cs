@@ -105,7 +105,6 @@ namespace Xamarin.Forms
 		public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
 		public bool IsFocused => (bool)GetValue(IsFocusedProperty);
 
-		public event EventHandler<FocusEventArgs> Focused;
 		public event EventHandler<FocusEventArgs> Unfocused;
 		public event EventHandler SizeChanged;
 
@@ -133,7 +132,6 @@ namespace Xamarin.Forms
 			if (IsFocused) return true;
 			TextScreen.SetFocus(this);
 			SetValueCore(IsFocusedProperty, true, Source.Local);
-			Focused?.Invoke(this, new FocusEventArgs(this, true));
 			return true;
 		}
 
@@ -248,7 +246,6 @@ namespace Xamarin.Forms
 		public event EventHandler CanExecuteChanged;
 		public bool CanExecute(object parameter) => _canExecute == null || _canExecute(parameter);
 		public void Execute(object parameter) => _execute(parameter);
-		public void ChangeCanExecute() => CanExecuteChanged?.Invoke(this, EventArgs.Empty);
 	}
 
 	public static class ViewExtensions

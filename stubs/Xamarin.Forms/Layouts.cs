@@ -137,7 +137,6 @@ namespace Xamarin.Forms
 
 		public static Constraint Constant(double size) => new Constraint(p => size);
 		public static Constraint RelativeToParent(Func<RelativeLayout, double> measure) => new Constraint(measure);
-		public static Constraint RelativeToView(View view, Func<RelativeLayout, View, double> measure) => new Constraint(p => measure(p, view));
 	}
 
 	public interface IRelativeList<T> : IList<T> where T : View

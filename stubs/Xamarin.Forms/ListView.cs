@@ -62,12 +62,6 @@ namespace Xamarin.Forms
 		public object Item { get; }
 	}
 
-	public class SelectedItemChangedEventArgs : EventArgs
-	{
-		public SelectedItemChangedEventArgs(object selectedItem) { SelectedItem = selectedItem; }
-		public object SelectedItem { get; }
-	}
-
 	public sealed class ItemVisibilityEventArgs : EventArgs
 	{
 		public ItemVisibilityEventArgs(object item) { Item = item; }
@@ -80,8 +74,7 @@ namespace Xamarin.Forms
 			propertyChanged: (b, o, n) => ((ListView)b).OnItemsSourceChanged((IEnumerable)o, (IEnumerable)n));
 		public static readonly BindableProperty ItemTemplateProperty = BindableProperty.Create("ItemTemplate", typeof(DataTemplate), typeof(ListView), null,
 			propertyChanged: (b, o, n) => ((ListView)b).ResetCells());
-		public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create("SelectedItem", typeof(object), typeof(ListView), null, BindingMode.OneWayToSource,
-			propertyChanged: (b, o, n) => ((ListView)b).ItemSelected?.Invoke(b, new SelectedItemChangedEventArgs(n)));
+		public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create("SelectedItem", typeof(object), typeof(ListView), null, BindingMode.OneWayToSource);
 		public static readonly BindableProperty HasUnevenRowsProperty = BindableProperty.Create("HasUnevenRows", typeof(bool), typeof(ListView), false);
 		public static readonly BindableProperty RowHeightProperty = BindableProperty.Create("RowHeight", typeof(int), typeof(ListView), -1);
 		public static readonly BindableProperty SeparatorColorProperty = BindableProperty.Create("SeparatorColor", typeof(Color), typeof(ListView), Color.Default);
@@ -110,9 +103,7 @@ namespace Xamarin.Forms
 		public ICommand RefreshCommand { get => (ICommand)GetValue(RefreshCommandProperty); set => SetValue(RefreshCommandProperty, value); }
 
 		public event EventHandler<ItemTappedEventArgs> ItemTapped;
-		public event EventHandler<SelectedItemChangedEventArgs> ItemSelected;
 		public event EventHandler<ItemVisibilityEventArgs> ItemAppearing;
-		public event EventHandler<ItemVisibilityEventArgs> ItemDisappearing;
 		public event EventHandler Refreshing;
 
 		// The text screen shows every row, so there is nothing to scroll.
@@ -126,8 +117,6 @@ namespace Xamarin.Forms
 			if (command != null && command.CanExecute(null)) command.Execute(null);
 			Refreshing?.Invoke(this, EventArgs.Empty);
 		}
-
-		public void EndRefresh() => IsRefreshing = false;
 
 		void OnItemsSourceChanged(IEnumerable oldValue, IEnumerable newValue)
 		{
@@ -168,7 +157,7 @@ namespace Xamarin.Forms
 				foreach (var gone in old)
 				{
 					RemoveChild(gone.Value);
-					if (gone.Key != null && _appeared.Remove(gone.Key)) ItemDisappearing?.Invoke(this, new ItemVisibilityEventArgs(gone.Key));
+					if (gone.Key != null) _appeared.Remove(gone.Key);
 				}
 				_rowsValid = true;
 				return _rows;

@@ -16,8 +16,6 @@ namespace Xamarin.Forms
 		Task PushAsync(Page page, bool animated);
 		Task<Page> PopAsync();
 		Task<Page> PopAsync(bool animated);
-		Task PopToRootAsync();
-		Task PopToRootAsync(bool animated);
 		Task PushModalAsync(Page page);
 		Task PushModalAsync(Page page, bool animated);
 		Task<Page> PopModalAsync();
@@ -109,13 +107,11 @@ namespace Xamarin.Forms
 		public NavigationPage() { }
 		public NavigationPage(Page root) { Push(root); }
 
-		public static bool GetHasNavigationBar(BindableObject page) => (bool)page.GetValue(HasNavigationBarProperty);
 		public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
 
 		public Color BarBackgroundColor { get => (Color)GetValue(BarBackgroundColorProperty); set => SetValue(BarBackgroundColorProperty, value); }
 		public Color BarTextColor { get => (Color)GetValue(BarTextColorProperty); set => SetValue(BarTextColorProperty, value); }
 		public Page CurrentPage => _stack.LastOrDefault();
-		public Page RootPage => _stack.FirstOrDefault();
 		internal IReadOnlyList<Page> Stack => _stack;
 		internal override Page VisibleChild => CurrentPage;
 
@@ -140,17 +136,10 @@ namespace Xamarin.Forms
 			return page;
 		}
 
-		internal void PopToRoot()
-		{
-			while (_stack.Count > 1) Pop();
-		}
-
 		public Task PushAsync(Page page) => PushAsync(page, true);
 		public Task PushAsync(Page page, bool animated) { Push(page); return Task.CompletedTask; }
 		public Task<Page> PopAsync() => PopAsync(true);
 		public Task<Page> PopAsync(bool animated) => Task.FromResult(Pop());
-		public Task PopToRootAsync() => PopToRootAsync(true);
-		public Task PopToRootAsync(bool animated) { PopToRoot(); return Task.CompletedTask; }
 
 		protected override bool OnBackButtonPressed()
 		{
@@ -183,13 +172,9 @@ namespace Xamarin.Forms
 				if (_current == value) return;
 				_current = value;
 				OnPropertyChanged();
-				OnCurrentPageChanged();
 				TextScreen.PagesChanged();
 			}
 		}
-
-		public event EventHandler CurrentPageChanged;
-		protected virtual void OnCurrentPageChanged() => CurrentPageChanged?.Invoke(this, EventArgs.Empty);
 
 		internal override IEnumerable<Element> TreeChildren => _children;
 
@@ -235,8 +220,6 @@ namespace Xamarin.Forms
 		public Task PushAsync(Page page, bool animated) => RequireNavigationPage.PushAsync(page, animated);
 		public Task<Page> PopAsync() => PopAsync(true);
 		public Task<Page> PopAsync(bool animated) => RequireNavigationPage.PopAsync(animated);
-		public Task PopToRootAsync() => PopToRootAsync(true);
-		public Task PopToRootAsync(bool animated) => RequireNavigationPage.PopToRootAsync(animated);
 		public Task PushModalAsync(Page page) => PushModalAsync(page, true);
 		public Task PushModalAsync(Page page, bool animated) { App.PushModal(page); return Task.CompletedTask; }
 		public Task<Page> PopModalAsync() => PopModalAsync(true);

@@ -125,6 +125,8 @@ namespace Xamarin.Forms
 	}
 }
 
+// The two namespaces below are named by using directives of 004's pages; a namespace of a referenced assembly exists
+// only through a type in it, so each keeps one small type (removing them breaks the build with CS0234).
 namespace Xamarin.Forms.Xaml
 {
 	public enum XamlCompilationOptions { Skip = 1, Compile = 2 }

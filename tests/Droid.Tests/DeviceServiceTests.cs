@@ -1,6 +1,7 @@
-// Tests of 005's device services as 004 reaches them through DependencyService: the printer (ClsBluetooth_Droid, through
-// the printer SDK binding and the AIDL proxy to the print service), WeChat sharing (WebChatApi_Droid) and analytics
-// (CysaLix_Droid); each reads what the printer, the WeChat app and the analytics service received.
+// Tests of 005's device services as 004 reaches them through DependencyService, after the host has started the app's
+// launcher activity: the printer (ClsBluetooth_Droid, through the printer SDK binding and the AIDL proxy to the print
+// service), WeChat sharing (WebChatApi_Droid) and analytics (CysaLix_Droid); each reads what the printer, the WeChat app
+// and the analytics service received.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -8,14 +9,14 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading;
-using Com.Tencent.MM.Sdk.Openapi;
-using Plugin.CurrentActivity;
+using Android.App;
 using TradeChat;
 using TradeChat.Droid;
 using TradeChat.Droid.Controls;
 using TradeChat.TCWCFServer;
 using TradeChat.Views.Controls;
 using Xamarin.Forms;
+using Xamarin.Forms.TextUI;
 using Xunit;
 
 // the devices and output folders are process-wide settings
@@ -28,24 +29,31 @@ namespace Droid.Tests
 		static readonly Encoding Gb18030 = CodePagesEncodingProvider.Instance.GetEncoding ("GB18030");
 		readonly string root = Path.Combine (Path.GetTempPath (), "droid-tests-" + Guid.NewGuid ().ToString ("N"));
 		readonly List<string> toasts = new List<string> ();
-		readonly Android.App.Activity activity = new Android.App.Activity ();
+		readonly Activity activity;
 
 		public DeviceServiceTests ()
 		{
 			Directory.CreateDirectory (root);
 			File.WriteAllText (Path.Combine (root, "bluetooth.txt"), "bonded 66:22:33:44:55:01 Printer001\nbonded 66:22:33:44:55:02 Label Printer GP-3120\n");
 			Environment.SetEnvironmentVariable ("ANDROID_BLUETOOTH_DEVICES", Path.Combine (root, "bluetooth.txt"));
-			Environment.SetEnvironmentVariable ("TRADECHAT_BLUETOOTH_DEVICES", null);
 			Environment.SetEnvironmentVariable ("TRADECHAT_PRINTER_DIR", Path.Combine (root, "printer"));
 			Environment.SetEnvironmentVariable ("TRADECHAT_PRINTER_PORTS_FILE", Path.Combine (root, "printer-ports.txt"));
 			Environment.SetEnvironmentVariable ("TRADECHAT_WECHAT_DIR", Path.Combine (root, "wechat"));
 			Environment.SetEnvironmentVariable ("TRADECHAT_ANALYTICS_LOG", Path.Combine (root, "analytics.log"));
-			Forms.Init (activity, null);
-			CrossCurrentActivity.Current.Init (activity, null);
+			Environment.SetEnvironmentVariable ("TRADECHAT_SETTINGS_FILE", Path.Combine (root, "settings.json"));
+			Environment.SetEnvironmentVariable ("ANDROID_DATA_DIR", root);
+			TextScreen.Reset ();
+			TextScreen.Attach ();
+			activity = ActivityThread.StartMainActivity ();
+			TextScreen.Pump ();
 			Android.Widget.Toast.Display = toasts.Add;
 		}
 
-		public void Dispose () => Directory.Delete (root, true);
+		public void Dispose ()
+		{
+			activity.Finish ();
+			Directory.Delete (root, true);
+		}
 
 		static bool serviceStarted;
 
@@ -159,9 +167,6 @@ namespace Droid.Tests
 		[Fact]
 		public void SharingAnImageSendsItToWeChat ()
 		{
-			// as MainActivity.OnCreate registers the app with WeChat
-			MainActivity.mWxApi = WXAPIFactory.CreateWXAPI (activity, MainActivity.WX_APP_ID, true);
-			MainActivity.mWxApi.RegisterApp (MainActivity.WX_APP_ID);
 			var image = Android.Graphics.Bitmap.CreateBitmap (240, 120, Android.Graphics.Bitmap.Config.Argb8888);
 			new Android.Graphics.Canvas (image).DrawColor (Android.Graphics.Color.Blue);
 			var png = new MemoryStream ();
@@ -194,8 +199,9 @@ namespace Droid.Tests
 			analytics.OnEvent ("提交订单");
 
 			var events = File.ReadAllLines (Path.Combine (root, "analytics.log")).Select (l => l.Split ('\t').Skip (1).ToArray ()).ToList ();
-			Assert.Equal (new [] { "login", "3f2504e0-4f89-11d3-9a0c-0305e82c3301", "REGISTERED", "张三" }, events [0]);
-			Assert.Equal (new [] { "event", "3f2504e0-4f89-11d3-9a0c-0305e82c3301", "提交订单", "" }, events [1]);
+			Assert.Equal (new [] { "init", "", MainActivity.TD_APP_ID, MainActivity.TD_CHANNEL }, events [0]);	// MainActivity.OnCreate
+			Assert.Equal (new [] { "login", "3f2504e0-4f89-11d3-9a0c-0305e82c3301", "REGISTERED", "张三" }, events [1]);
+			Assert.Equal (new [] { "event", "3f2504e0-4f89-11d3-9a0c-0305e82c3301", "提交订单", "" }, events [2]);
 		}
 	}
 }

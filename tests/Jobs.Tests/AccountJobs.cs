@@ -1,7 +1,6 @@
 // Account jobs: log in, register a shop, reset and change the password, log out.
 using System.Linq;
 using System.Text.RegularExpressions;
-using Server.Tests;
 using Xamarin.Forms.TextUI;
 using Xunit;
 

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using Android.App;
-using Server.Tests;
 using Xamarin.Forms.TextUI;
 using Xunit;
 

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using ClosedXML.Excel;
-using Server.Tests;
 using TradeChat.TCWCFServer;
 using Xamarin.Forms.TextUI;
 using Xunit;

@@ -5,7 +5,6 @@ using System.IO;
 using System.Text.RegularExpressions;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
-using Server.Tests;
 using Xamarin.Forms.TextUI;
 using Xunit;
 

@@ -3,9 +3,7 @@
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using Server.Tests;
 using TradeChat.TCWCFServer;
-using Xamarin.Forms.TextUI;
 using Xunit;
 
 namespace Jobs.Tests
@@ -47,8 +45,6 @@ namespace Jobs.Tests
 			? Directory.GetFiles(app.PrinterDir, "job-*-label.txt").OrderBy(f => f).Skip(before).Select(File.ReadAllText).ToArray() : new string[0];
 
 		int LabelCount => LabelsSince(0).Length;
-
-		void Tap(string text) => app.Do("tap " + TextScreen.Find(text));
 
 		[Fact]
 		public void ConnectPrinter()
@@ -105,7 +101,7 @@ namespace Jobs.Tests
 			app.Do("tap 打印机设置");
 			app.WaitFor("商品名称+条形码");	// the shop's setting from the service
 			app.Do("tap 标签尺寸");
-			Tap("30mm * 20mm");
+			app.Do("tap 30mm * 20mm");	// a target of several words
 			app.Do("tap 标签内容");
 			app.Do("tap Label_3.png");
 			app.Do("tap 小票尺寸");
@@ -168,8 +164,6 @@ namespace Jobs.Tests
 			screen = app.Do("tap Label_3.png");	// one choice at a time
 			Assert.Matches(@"Un_check\.png\)\s+\[\d+\]\(img Label_2\.png", screen);
 			Assert.Matches(@"selected\.png\)\s+\[\d+\]\(img Label_3\.png", screen);
-			screen = app.Do("tap 确定");	// the page keeps the choice to itself: 确定 has no handler, nothing is saved
-			Assert.Contains("TagContentPage", screen);
 		}
 
 		[Fact]

@@ -2,7 +2,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using Server.Tests;
 using SixLabors.ImageSharp;
 using SixLabors.ImageSharp.PixelFormats;
 using Xunit;
@@ -132,7 +131,7 @@ namespace Jobs.Tests
 			app.Do("tap quickphotos.png");
 			app.WaitFor("商品售价");
 			File.Delete(file);	// the camera has taken it
-			var ok = "tap " + Xamarin.Forms.TextUI.TextScreen.Find("确 定");
+			var ok = "tap 确 定";
 			Assert.Contains("请填写商品名称和价格再提交", app.Do(ok));
 			app.Do("tap 确定");
 			app.Do("type " + (Xamarin.Forms.TextUI.TextScreen.Find("商品名称") + 1) + " 手工饺子");

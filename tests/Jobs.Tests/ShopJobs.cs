@@ -4,7 +4,6 @@ using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using Server.Tests;
 using TradeChat.TCWCFServer;
 using Xamarin.Forms.TextUI;
 using Xunit;

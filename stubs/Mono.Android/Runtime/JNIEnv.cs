@@ -137,12 +137,6 @@ namespace Android.Runtime
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => Ret<long> (Static (jclass, jmethod, null));
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<long> (Static (jclass, jmethod, parms));
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<long> (Static (jclass, jmethod, p)); }
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod) => Ret<float> (Static (jclass, jmethod, null));
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<float> (Static (jclass, jmethod, parms));
-		public static float CallStaticFloatMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<float> (Static (jclass, jmethod, p)); }
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod) => Ret<double> (Static (jclass, jmethod, null));
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<double> (Static (jclass, jmethod, parms));
-		public static double CallStaticDoubleMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<double> (Static (jclass, jmethod, p)); }
 
 		// ---- fields ----
 		static object Get (IntPtr obj, IntPtr id) => JavaVM.GetField (JavaVM.Deref (obj), JavaVM.GetMember (id));
@@ -167,7 +161,6 @@ namespace Android.Runtime
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, long val) => Set (IntPtr.Zero, jfieldID, val);
 
 		// ---- arrays (Java arrays are C# arrays: primitive arrays as such, object arrays of Java-side objects) ----
-		public static int GetArrayLength (IntPtr array_ptr) => ((Array) JavaVM.Deref (array_ptr)).Length;
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
 		{
 			if (array_ptr == IntPtr.Zero)

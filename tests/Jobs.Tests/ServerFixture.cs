@@ -5,17 +5,18 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using TradeChat.TCWCFServer;
+using TradeChat.WCFService;
 
-namespace Server.Tests
+namespace Jobs.Tests
 {
 	/// <summary>
 	/// Starts the built TradeChatServer (stubs/TradeChatServer) as a child process on a free loopback port with a store
-	/// file and SMS log in a temp folder, and hands out the app's own TradeChatServiceClient pointed at it.
+	/// file and SMS log in a temp folder; test data goes in through the app's own client (WCFBasicHttp.GetWcfClient, which
+	/// AppFixture points at it with TRADECHAT_SERVICE_URL).
 	/// The server dll is found next to this test assembly's output (artifacts layout bin/TradeChatServer/&lt;pivot&gt;/),
 	/// or from TRADECHAT_SERVER_DLL; failing both, `dotnet run --no-build` on the project.
 	/// </summary>
@@ -26,7 +27,6 @@ namespace Server.Tests
 		public string SmsLog => Path.Combine(Folder, "sms.log");
 		public int Port { get; private set; }
 		public string ServiceUrl => "http://127.0.0.1:" + Port + "/TradeChatService.svc";
-		public string SmsUrl => "http://127.0.0.1:" + Port + "/sms.aspx";
 		Process process;
 		readonly StringBuilder output = new StringBuilder();
 
@@ -68,7 +68,7 @@ namespace Server.Tests
 			var baseDir = AppContext.BaseDirectory;
 			if (string.IsNullOrEmpty(dll))
 			{
-				// <artifacts>/bin/Server.Tests/<pivot>/ -> <artifacts>/bin/TradeChatServer/<pivot>/TradeChatServer.dll
+				// <artifacts>/bin/Jobs.Tests/<pivot>/ -> <artifacts>/bin/TradeChatServer/<pivot>/TradeChatServer.dll
 				var pivot = new DirectoryInfo(baseDir.TrimEnd(Path.DirectorySeparatorChar)).Name;
 				dll = FindUp(baseDir, d =>
 				{
@@ -147,25 +147,12 @@ namespace Server.Tests
 			process = null;
 		}
 
-		public void Restart()
-		{
-			Stop();
-			Start();
-		}
-
-		/// <summary>The app's generated client with the binding of WCFBasicHttp.GetWcfClient.</summary>
-		public TradeChatServiceClient NewClient()
-		{
-			var binding = new BasicHttpBinding { MaxBufferSize = int.MaxValue, MaxReceivedMessageSize = int.MaxValue };
-			return new TradeChatServiceClient(binding, new EndpointAddress(ServiceUrl));
-		}
-
 		/// <summary>One operation through the event-based pattern the BLL classes use:
 		/// <c>Call&lt;XCompletedEventArgs&gt;((c, done) => { c.XCompleted += done; c.XAsync(...); })</c>.</summary>
 		public async Task<T> Call<T>(Action<TradeChatServiceClient, EventHandler<T>> start) where T : AsyncCompletedEventArgs
 		{
 			var tcs = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
-			var client = NewClient();
+			var client = WCFBasicHttp.GetWcfClient();
 			start(client, (s, e) => tcs.TrySetResult(e));
 			if (await Task.WhenAny(tcs.Task, Task.Delay(TimeSpan.FromSeconds(30))) != tcs.Task)
 				throw new TimeoutException("no answer from TradeChatServer:\n" + Output);

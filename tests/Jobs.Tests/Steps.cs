@@ -7,17 +7,15 @@ using TradeChat.TCWCFServer;
 using TradeChat.Views;
 using Xunit;
 
-namespace Server.Tests
+namespace Jobs.Tests
 {
 	/// <summary>Steps the app's pages take, as calls of TradeChatServiceClient (arguments built the way the pages build them).</summary>
 	public static class Steps
 	{
-		public static string NewTel() => "13" + RandomNumberGenerator.GetInt32(100000000, 999999999);
-
 		/// <summary>RegisterPage: Register(tel, MD5(pwd), shop, invite) then the app keeps resp.Login as App.UserInfo.</summary>
-		public static async Task<U_Login> RegisterOwner(this ServerFixture fx, string tel = null, string pwd = "123456", string shop = "掌信小店", string invite = "")
+		public static async Task<U_Login> RegisterOwner(this ServerFixture fx, string tel, string pwd = "123456", string shop = "掌信小店", string invite = "")
 		{
-			var e = await fx.Call<RegisterCompletedEventArgs>((c, done) => { c.RegisterCompleted += done; c.RegisterAsync(tel ?? NewTel(), Utils.MD5Encode(pwd), shop, invite); });
+			var e = await fx.Call<RegisterCompletedEventArgs>((c, done) => { c.RegisterCompleted += done; c.RegisterAsync(tel, Utils.MD5Encode(pwd), shop, invite); });
 			Assert.Equal(EnumsRegisterResult.Success, e.Result.ErrCode);
 			return e.Result.Login;
 		}
@@ -62,10 +60,16 @@ namespace Server.Tests
 				c.GetProductByConditionAsync(category, name, u.ShopID, stocks, orderby, desc, page, size);
 			});
 
+		/// <summary>The product of that name, looked for under each of PageInventory's stock filters (not zero, zero, negative).</summary>
 		public static async Task<P_Product> Product(this ServerFixture fx, U_Login u, string name)
 		{
-			var e = await fx.Call<GetProductByNameCompletedEventArgs>((c, done) => { c.GetProductByNameCompleted += done; c.GetProductByNameAsync(u.ShopID, name, 1, 0); });
-			return e.Result.Product.Single(p => p.ProductName == name);
+			foreach (var stocks in new[] { 1, 0, -1 })
+			{
+				var product = (await fx.Products(u, name: name, stocks: stocks, size: 0)).Result.Product.SingleOrDefault(p => p.ProductName == name);
+				if (product != null)
+					return product;
+			}
+			throw new InvalidOperationException("no product " + name);
 		}
 
 		/// <summary>PageSales: GetShoppingCartByUserID.</summary>
