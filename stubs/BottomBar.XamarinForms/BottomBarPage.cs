@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace BottomBar.XamarinForms
 {
-	public enum BarThemeTypes { Light, DarkWithAlpha, DarkWithoutAlpha }
+	public enum BarThemeTypes { Light }
 
 	public class BottomBarPage : TabbedPage
 	{
@@ -17,6 +17,5 @@ namespace BottomBar.XamarinForms
 		public static readonly BindableProperty TabColorProperty = BindableProperty.CreateAttached("TabColor", typeof(Color?), typeof(BottomBarPageExtensions), null);
 
 		public static void SetTabColor(this Page page, Color? color) => page.SetValue(TabColorProperty, color);
-		public static Color? GetTabColor(this Page page) => (Color?)page.GetValue(TabColorProperty);
 	}
 }

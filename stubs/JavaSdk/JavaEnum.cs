@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace JavaSdk
 {
-	/// <summary>A Java enum constant: name(), ordinal() and toString() as in java.lang.Enum; the constants of each enum
+	/// <summary>A Java enum constant: name() and toString() as in java.lang.Enum; the constants of each enum
 	/// class are its static fields in declaration order (so values() keeps the jar's order).</summary>
 	public abstract class JavaEnum<T> where T : JavaEnum<T>
 	{
@@ -22,7 +22,6 @@ namespace JavaSdk
 		internal string Name { get; }
 		internal int Ordinal { get; }
 		public string name () => Name;
-		public int ordinal () => Ordinal;
 		public override string ToString () => Name;
 
 		protected static T [] All ()

@@ -131,8 +131,6 @@ namespace Android.App
 	public sealed partial class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
-		public string Icon { get; set; }
-		public string Theme { get; set; }
 		public bool MainLauncher { get; set; }
 		public ConfigChanges ConfigurationChanges { get; set; }
 		public ScreenOrientation ScreenOrientation { get; set; }
@@ -141,8 +139,6 @@ namespace Android.App
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = false, Inherited = false)]
 	public sealed partial class ServiceAttribute : Attribute
 	{
-		public string Name { get; set; }
-		public bool Exported { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class, AllowMultiple = true, Inherited = false)]
@@ -150,7 +146,6 @@ namespace Android.App
 	{
 		public IntentFilterAttribute (string [] actions) { Actions = actions ?? new string [0]; }
 		public string [] Actions { get; }
-		public string [] Categories { get; set; }
 		public int Priority { get; set; }
 	}
 }
@@ -158,12 +153,12 @@ namespace Android.App
 namespace Android.Content.PM
 {
 	[Flags]
-	public enum PackageInfoFlags { Activities = 1, Receivers = 2, Services = 4, Permissions = 4096 }
+	public enum PackageInfoFlags { }
 
 	[Flags]
-	public enum ConfigChanges { Orientation = 128, KeyboardHidden = 32, ScreenSize = 1024 }
+	public enum ConfigChanges { Orientation = 128, ScreenSize = 1024 }
 
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1 }
+	public enum ScreenOrientation { Landscape = 0, Portrait = 1 }
 
 	[Register ("android/content/pm/PackageInfo", DoNotGenerateAcw = true)]
 	public partial class PackageInfo : Java.Lang.Object

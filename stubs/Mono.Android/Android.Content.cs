@@ -16,7 +16,6 @@ namespace Android.Content
 		public virtual string PackageName => PM.PackageManager.Manifest.Package;
 		public virtual PM.PackageManager PackageManager => PM.PackageManager.Instance;
 		public virtual Res.Resources Resources => Res.Resources.System;
-		public virtual Context ApplicationContext => Android.App.Application.Context;
 
 		/// <summary>The app's folder for files of that type (ANDROID_DATA_DIR, else ~/.local/share/&lt;package&gt;, then files/&lt;type&gt;).</summary>
 		public virtual Java.IO.File GetExternalFilesDir (string type)
@@ -147,10 +146,10 @@ namespace Android.Content
 	}
 
 	[Flags]
-	public enum Bind { None = 0, AutoCreate = 1, DebugUnbind = 2, NotForeground = 4 }
+	public enum Bind { None = 0, AutoCreate = 1 }
 
 	[Flags]
-	public enum ActivityFlags { GrantReadUriPermission = 1, NewTask = 0x10000000, ClearTop = 0x4000000 }
+	public enum ActivityFlags { NewTask = 0x10000000 }
 
 	[Register ("android/content/ServiceConnection", "", "")]
 	public partial interface IServiceConnection : IJavaObject
@@ -165,7 +164,6 @@ namespace Android.Content
 	public sealed partial class ComponentName : Java.Lang.Object
 	{
 		public ComponentName (string pkg, string cls) { PackageName = pkg; ClassName = cls; }
-		public ComponentName (Context pkg, Type cls) : this (pkg?.PackageName, cls) { }
 		internal ComponentName (string pkg, Type cls) : this (pkg, cls.FullName) { Type = cls; }
 		public string PackageName { [Register ("getPackageName", "()Ljava/lang/String;", "")] get; }
 		public string ClassName { [Register ("getClassName", "()Ljava/lang/String;", "")] get; }
@@ -230,8 +228,6 @@ namespace Android.Content
 	public sealed partial class BroadcastReceiverAttribute : Attribute
 	{
 		public string Label { get; set; }
-		public string Name { get; set; }
 		public bool Enabled { get; set; } = true;
-		public bool Exported { get; set; }
 	}
 }

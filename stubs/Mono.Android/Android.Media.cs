@@ -1,6 +1,6 @@
 // Stand-in for Mono.Android (Android.Media, Android.Util, Android.Net, and the resource designer support of
 // Android.Runtime): a SoundPool that keeps loaded sounds and plays nothing (this host has no sound), Base64 as
-// android.util.Base64 writes it, DisplayMetrics, the complex units, Uri.Parse/FromFile.
+// android.util.Base64 writes it, DisplayMetrics, the complex units, Uri.FromFile.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,7 +10,7 @@ using Android.Runtime;
 
 namespace Android.Media
 {
-	public enum Stream { VoiceCall = 0, System = 1, Ring = 2, Music = 3, Alarm = 4, Notification = 5 }
+	public enum Stream { VoiceCall = 0, Music = 3 }
 
 	[Register ("android/media/SoundPool", DoNotGenerateAcw = true)]
 	public partial class SoundPool : Java.Lang.Object
@@ -77,14 +77,13 @@ namespace Android.Util
 		public float Density { get; set; }
 	}
 
-	public enum ComplexUnitType { Px = 0, Dip = 1, Sp = 2, Pt = 3, In = 4, Mm = 5 }
+	public enum ComplexUnitType { Px = 0, Dip = 1 }
 }
 
 namespace Android.Net
 {
 	public abstract partial class Uri
 	{
-		public static Uri Parse (string uriString) => new StringUri (uriString);
 		public static Uri FromFile (Java.IO.File file) => new StringUri (new System.Uri (file.AbsolutePath).AbsoluteUri);
 
 		sealed class StringUri : Uri

@@ -9,7 +9,6 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed partial class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
 	}
 
 	[Register ("android/os/IInterface", "", "")]
@@ -19,7 +18,7 @@ namespace Android.OS
 	}
 
 	[Flags]
-	public enum TransactionFlags { None = 0, Oneway = 1 }
+	public enum TransactionFlags { None = 0 }
 
 	public partial interface IBinder
 	{
@@ -75,7 +74,6 @@ namespace Android.OS
 
 		public static Parcel Obtain () => new Parcel ();
 		public void Recycle () { values.Clear (); position = 0; }
-		public int DataPosition () => position;
 		public void SetDataPosition (int pos) => position = Math.Max (0, Math.Min (pos, values.Count));
 
 		void Write (object value)
@@ -121,7 +119,6 @@ namespace Android.OS
 	[Register ("android/os/RemoteException", DoNotGenerateAcw = true)]
 	public partial class RemoteException : Java.Lang.Exception
 	{
-		public RemoteException () { }
 		public RemoteException (string message) : base (message) { }
 		protected RemoteException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace Syncfusion.SfBusyIndicator.XForms
 {
-	public enum AnimationTypes { Ball, Battery, DoubleCircle, ECG, Globe, HorizontalPulsingBox, MovieTimer, Print, Rectangle, RollingBall, SingleCircle, SlicedCircle, ZoomingTarget, Gear, Box }
+	public enum AnimationTypes { Ball, Gear }
 
 	public class SfBusyIndicator : ContentView
 	{

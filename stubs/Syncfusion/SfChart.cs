@@ -7,13 +7,13 @@ using Xamarin.Forms;
 
 namespace Syncfusion.SfChart.XForms
 {
-	public enum LegendPlacement { Auto, Top, Bottom, Left, Right }
-	public enum ChartColorPalette { None, Metro, Custom, Natural, Pastel, TomatoSpectrum }
-	public enum ChartLegendIcon { None, SeriesType, Circle, Rectangle, Diamond, Triangle }
-	public enum ConnectorLineType { Line, Bezier, StraightLine }
-	public enum CircularSeriesDataMarkerPosition { Inside, Outside, OutsideExtended }
+	public enum LegendPlacement { Auto, Bottom }
+	public enum ChartColorPalette { None, Metro, Natural, Pastel }
+	public enum ChartLegendIcon { None, SeriesType }
+	public enum ConnectorLineType { Line }
+	public enum CircularSeriesDataMarkerPosition { Inside, OutsideExtended }
 	public enum LabelContent { YValue, Percentage }
-	public enum DataMarkerLabelPosition { Auto, Inner, Center, Outer }
+	public enum DataMarkerLabelPosition { Auto }
 
 	public class ChartTitle { public string Text { get; set; } }
 	public class ChartAxisTitle { public string Text { get; set; } }

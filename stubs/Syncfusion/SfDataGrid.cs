@@ -12,8 +12,8 @@ using Xamarin.Forms;
 
 namespace Syncfusion.SfDataGrid.XForms
 {
-	public enum ColumnSizer { None, Auto, Star, LastColumnFill, SizeToHeader }
-	public enum SelectionMode { None, Single, SingleDeselect, Multiple }
+	public enum ColumnSizer { None, Star }
+	public enum SelectionMode { None, Single }
 	public enum VerticalOverScrollMode { Bounce, None }
 
 	public abstract class GridColumn
@@ -72,16 +72,12 @@ namespace Syncfusion.SfDataGrid.XForms
 
 	public struct RowColumnIndex
 	{
-		public RowColumnIndex(int rowIndex, int columnIndex) { RowIndex = rowIndex; ColumnIndex = columnIndex; }
 		public int RowIndex { get; }
-		public int ColumnIndex { get; }
 	}
 
 	public class GridTappedEventsArgs : EventArgs
 	{
-		public GridTappedEventsArgs(RowColumnIndex rowColumnIndex, object rowData) { RowColumnindex = rowColumnIndex; RowData = rowData; }
 		public RowColumnIndex RowColumnindex { get; }
-		public object RowData { get; }
 	}
 
 	public class GridViewCreatedEventArgs : EventArgs { }

@@ -8,7 +8,7 @@ using ClosedXML.Excel;
 
 namespace Syncfusion.XlsIO
 {
-	public enum ExcelVersion { Excel97to2003, Excel2007, Excel2010, Excel2013, Excel2016, Xlsx }
+	public enum ExcelVersion { Excel97to2003, Excel2010, Excel2013 }
 
 	public interface IApplication
 	{
@@ -30,7 +30,6 @@ namespace Syncfusion.XlsIO
 
 	public interface IWorksheets
 	{
-		int Count { get; }
 		IWorksheet this[int index] { get; }
 	}
 
@@ -79,7 +78,6 @@ namespace Syncfusion.XlsIO
 			}
 
 			public IWorksheets Worksheets => this;
-			public int Count => sheets.Count;
 			public IWorksheet this[int index] => sheets[index];
 			public void SaveAs(Stream stream) => book.SaveAs(stream);
 			public void Close()

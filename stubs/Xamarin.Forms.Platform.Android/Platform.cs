@@ -1,7 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android: Forms.Init/Forms.Context, the Forms activity whose LoadApplication hands
 // the app to the text screen of the Xamarin.Forms stand-in (which shows its pages and Android toasts), and the renderer
-// base classes 005's renderers derive from. The text screen draws the Forms views itself, so renderers are not run by
-// it; SetElement drives one as the platform would (element changed, native control made).
+// base classes 005's renderers derive from, so they compile; the text screen draws the Forms views itself.
 using System;
 using Xamarin.Forms.TextUI;
 
@@ -65,19 +64,12 @@ namespace Xamarin.Forms.Platform.Android
 
 	public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
 	{
-		public ElementChangedEventArgs(TElement oldElement, TElement newElement)
-		{
-			OldElement = oldElement;
-			NewElement = newElement;
-		}
-
 		public TElement NewElement { get; }
 		public TElement OldElement { get; }
 	}
 
 	public class VisualElementChangedEventArgs : ElementChangedEventArgs<VisualElement>
 	{
-		public VisualElementChangedEventArgs(VisualElement oldElement, VisualElement newElement) : base(oldElement, newElement) { }
 	}
 
 	public abstract class VisualElementRenderer<TElement> : global::Android.Views.ViewGroup where TElement : VisualElement
@@ -85,13 +77,6 @@ namespace Xamarin.Forms.Platform.Android
 		protected VisualElementRenderer() : base(Forms.Context) { }
 
 		public TElement Element { get; private set; }
-
-		public void SetElement(TElement element)
-		{
-			var oldElement = Element;
-			Element = element;
-			OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, element));
-		}
 
 		protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
 	}
@@ -137,13 +122,6 @@ namespace Xamarin.Forms.Platform.Android
 		public ScrollViewRenderer() : base(Forms.Context) { }
 
 		public VisualElement Element { get; private set; }
-
-		public void SetElement(VisualElement element)
-		{
-			var oldElement = Element;
-			Element = element;
-			OnElementChanged(new VisualElementChangedEventArgs(oldElement, element));
-		}
 
 		protected virtual void OnElementChanged(VisualElementChangedEventArgs e) { }
 	}

@@ -26,7 +26,6 @@ namespace Xamarin.Forms
 		public Type DeclaringType { get; }
 		public object DefaultValue { get; }
 		public BindingMode DefaultBindingMode { get; }
-		public bool IsReadOnly => false;
 		internal ValidateValueDelegate ValidateValue;
 		internal BindingPropertyChangedDelegate PropertyChanged;
 		internal BindingPropertyChangingDelegate PropertyChanging;

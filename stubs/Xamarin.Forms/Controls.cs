@@ -108,11 +108,9 @@ namespace Xamarin.Forms
 	public class Editor : InputView
 	{
 		public static readonly BindableProperty TextProperty = BindableProperty.Create("Text", typeof(string), typeof(Editor), null, BindingMode.TwoWay, propertyChanged: TextPropertyChanged);
-		public static readonly BindableProperty TextColorProperty = BindableProperty.Create("TextColor", typeof(Color), typeof(Editor), Color.Default);
 		public static readonly BindableProperty FontSizeProperty = BindableProperty.Create("FontSize", typeof(double), typeof(Editor), 14d);
 
 		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
-		public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 
 		public event EventHandler<TextChangedEventArgs> TextChanged;
@@ -161,7 +159,6 @@ namespace Xamarin.Forms
 		public string File { get; set; }
 		public override string ToString() => $"File: {File}";
 		public static implicit operator FileImageSource(string file) => (FileImageSource)FromFile(file);
-		public static implicit operator string(FileImageSource file) => file?.File;
 	}
 
 	public sealed class StreamImageSource : ImageSource
@@ -175,7 +172,7 @@ namespace Xamarin.Forms
 		public override string ToString() => $"Uri: {Uri}";
 	}
 
-	public enum Aspect { AspectFit, AspectFill, Fill }
+	public enum Aspect { AspectFit, AspectFill }
 
 	public class Image : View
 	{
@@ -191,7 +188,6 @@ namespace Xamarin.Forms
 	public class Picker : View
 	{
 		public static readonly BindableProperty TitleProperty = BindableProperty.Create("Title", typeof(string), typeof(Picker), null);
-		public static readonly BindableProperty TextColorProperty = BindableProperty.Create("TextColor", typeof(Color), typeof(Picker), Color.Default);
 		public static readonly BindableProperty SelectedIndexProperty = BindableProperty.Create("SelectedIndex", typeof(int), typeof(Picker), -1, BindingMode.TwoWay,
 			coerceValue: (b, v) => ((Picker)b).CoerceIndex((int)v), propertyChanged: (b, o, n) => ((Picker)b).OnSelectedIndexChanged());
 		public static readonly BindableProperty SelectedItemProperty = BindableProperty.Create("SelectedItem", typeof(object), typeof(Picker), null, BindingMode.TwoWay,
@@ -208,7 +204,6 @@ namespace Xamarin.Forms
 		}
 
 		public string Title { get => (string)GetValue(TitleProperty); set => SetValue(TitleProperty, value); }
-		public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
 		public IList<string> Items => _items;
 		public IList ItemsSource { get => (IList)GetValue(ItemsSourceProperty); set => SetValue(ItemsSourceProperty, value); }
 		public int SelectedIndex { get => (int)GetValue(SelectedIndexProperty); set => SetValue(SelectedIndexProperty, value); }
@@ -282,13 +277,11 @@ namespace Xamarin.Forms
 			defaultValueCreator: b => DateTime.Today);
 		public static readonly BindableProperty MinimumDateProperty = BindableProperty.Create("MinimumDate", typeof(DateTime), typeof(DatePicker), new DateTime(1900, 1, 1));
 		public static readonly BindableProperty MaximumDateProperty = BindableProperty.Create("MaximumDate", typeof(DateTime), typeof(DatePicker), new DateTime(2100, 12, 31));
-		public static readonly BindableProperty TextColorProperty = BindableProperty.Create("TextColor", typeof(Color), typeof(DatePicker), Color.Default);
 
 		public string Format { get => (string)GetValue(FormatProperty); set => SetValue(FormatProperty, value); }
 		public DateTime Date { get => (DateTime)GetValue(DateProperty); set => SetValue(DateProperty, value); }
 		public DateTime MinimumDate { get => (DateTime)GetValue(MinimumDateProperty); set => SetValue(MinimumDateProperty, value); }
 		public DateTime MaximumDate { get => (DateTime)GetValue(MaximumDateProperty); set => SetValue(MaximumDateProperty, value); }
-		public Color TextColor { get => (Color)GetValue(TextColorProperty); set => SetValue(TextColorProperty, value); }
 
 		public event EventHandler<DateChangedEventArgs> DateSelected;
 

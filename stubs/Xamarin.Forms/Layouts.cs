@@ -18,9 +18,6 @@ namespace Xamarin.Forms
 
 		public void ForceLayout() => TextScreen.Invalidate();
 
-		protected virtual void LayoutChildren(double x, double y, double width, double height) { }
-		internal void LayoutChildrenInternal(double x, double y, double width, double height) => LayoutChildren(x, y, width, height);
-
 		protected virtual bool ShouldInvalidateOnChildAdded(View child) => true;
 		protected virtual bool ShouldInvalidateOnChildRemoved(View child) => true;
 		internal void ChildrenChanged(View child, bool added)
@@ -189,13 +186,7 @@ namespace Xamarin.Forms
 
 	public class Frame : ContentView
 	{
-		public static readonly BindableProperty HasShadowProperty = BindableProperty.Create("HasShadow", typeof(bool), typeof(Frame), true);
-		public static readonly BindableProperty OutlineColorProperty = BindableProperty.Create("OutlineColor", typeof(Color), typeof(Frame), Color.Default);
-
 		public Frame() { Padding = new Thickness(20); }
-
-		public bool HasShadow { get => (bool)GetValue(HasShadowProperty); set => SetValue(HasShadowProperty, value); }
-		public Color OutlineColor { get => (Color)GetValue(OutlineColorProperty); set => SetValue(OutlineColorProperty, value); }
 	}
 
 	static class ElementTreeExtensions

@@ -22,7 +22,6 @@ namespace Xamarin.Forms
 	{
 		public static readonly BindableProperty IsEnabledProperty = BindableProperty.Create("IsEnabled", typeof(bool), typeof(Cell), true);
 		public bool IsEnabled { get => (bool)GetValue(IsEnabledProperty); set => SetValue(IsEnabledProperty, value); }
-		public double Height { get; set; } = -1;
 
 		public event EventHandler Tapped;
 		protected virtual void OnTapped() => Tapped?.Invoke(this, EventArgs.Empty);

@@ -11,12 +11,7 @@ namespace Xamarin.Forms
 	public interface INavigation
 	{
 		IReadOnlyList<Page> ModalStack { get; }
-		IReadOnlyList<Page> NavigationStack { get; }
-		Task PushAsync(Page page);
 		Task PushAsync(Page page, bool animated);
-		Task<Page> PopAsync();
-		Task<Page> PopAsync(bool animated);
-		Task PushModalAsync(Page page);
 		Task PushModalAsync(Page page, bool animated);
 		Task<Page> PopModalAsync();
 		Task<Page> PopModalAsync(bool animated);
@@ -99,20 +94,14 @@ namespace Xamarin.Forms
 	public class NavigationPage : Page
 	{
 		public static readonly BindableProperty HasNavigationBarProperty = BindableProperty.CreateAttached("HasNavigationBar", typeof(bool), typeof(NavigationPage), true);
-		public static readonly BindableProperty BarBackgroundColorProperty = BindableProperty.Create("BarBackgroundColor", typeof(Color), typeof(NavigationPage), Color.Default);
-		public static readonly BindableProperty BarTextColorProperty = BindableProperty.Create("BarTextColor", typeof(Color), typeof(NavigationPage), Color.Default);
 
 		readonly List<Page> _stack = new List<Page>();
 
-		public NavigationPage() { }
 		public NavigationPage(Page root) { Push(root); }
 
 		public static void SetHasNavigationBar(BindableObject page, bool value) => page.SetValue(HasNavigationBarProperty, value);
 
-		public Color BarBackgroundColor { get => (Color)GetValue(BarBackgroundColorProperty); set => SetValue(BarBackgroundColorProperty, value); }
-		public Color BarTextColor { get => (Color)GetValue(BarTextColorProperty); set => SetValue(BarTextColorProperty, value); }
 		public Page CurrentPage => _stack.LastOrDefault();
-		internal IReadOnlyList<Page> Stack => _stack;
 		internal override Page VisibleChild => CurrentPage;
 
 		internal override IEnumerable<Element> TreeChildren => _stack;
@@ -136,10 +125,7 @@ namespace Xamarin.Forms
 			return page;
 		}
 
-		public Task PushAsync(Page page) => PushAsync(page, true);
 		public Task PushAsync(Page page, bool animated) { Push(page); return Task.CompletedTask; }
-		public Task<Page> PopAsync() => PopAsync(true);
-		public Task<Page> PopAsync(bool animated) => Task.FromResult(Pop());
 
 		protected override bool OnBackButtonPressed()
 		{
@@ -187,10 +173,8 @@ namespace Xamarin.Forms
 
 	public class TabbedPage : MultiPage<Page>
 	{
-		public static readonly BindableProperty BarBackgroundColorProperty = BindableProperty.Create("BarBackgroundColor", typeof(Color), typeof(TabbedPage), Color.Default);
 		public static readonly BindableProperty BarTextColorProperty = BindableProperty.Create("BarTextColor", typeof(Color), typeof(TabbedPage), Color.Default);
 
-		public Color BarBackgroundColor { get => (Color)GetValue(BarBackgroundColorProperty); set => SetValue(BarBackgroundColorProperty, value); }
 		public Color BarTextColor { get => (Color)GetValue(BarTextColorProperty); set => SetValue(BarTextColorProperty, value); }
 	}
 
@@ -214,13 +198,8 @@ namespace Xamarin.Forms
 		static Application App => Application.Current ?? throw new InvalidOperationException("There is no Application.");
 
 		public IReadOnlyList<Page> ModalStack => Application.Current?.ModalPages.ToList() ?? new List<Page>();
-		public IReadOnlyList<Page> NavigationStack => NavigationPage?.Stack.ToList() ?? new List<Page>();
 
-		public Task PushAsync(Page page) => PushAsync(page, true);
 		public Task PushAsync(Page page, bool animated) => RequireNavigationPage.PushAsync(page, animated);
-		public Task<Page> PopAsync() => PopAsync(true);
-		public Task<Page> PopAsync(bool animated) => RequireNavigationPage.PopAsync(animated);
-		public Task PushModalAsync(Page page) => PushModalAsync(page, true);
 		public Task PushModalAsync(Page page, bool animated) { App.PushModal(page); return Task.CompletedTask; }
 		public Task<Page> PopModalAsync() => PopModalAsync(true);
 		public Task<Page> PopModalAsync(bool animated) => Task.FromResult(App.PopModal(null));
@@ -260,7 +239,6 @@ namespace Xamarin.Forms
 			}
 		}
 
-		public INavigation Navigation => _mainPage?.Navigation;
 		internal IReadOnlyList<Page> ModalPages => _modalPages;
 		internal bool Started { get; private set; }
 

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms (Core): DependencyService (the [assembly: Dependency] attributes of the loaded
-// assemblies, and Register), Device (main-thread queue of the text screen, timers, platform values), the
+// assemblies), Device (main-thread queue of the text screen, timers, platform values), the
 // renderer export attribute, and the Xaml / iOS-specific namespaces the files import.
 using System;
 using System.Collections.Generic;
@@ -34,7 +34,6 @@ namespace Xamarin.Forms
 	{
 		static readonly object s_lock = new object();
 		static readonly List<Type> s_implementors = new List<Type>();
-		static readonly Dictionary<Type, Type> s_registered = new Dictionary<Type, Type>();
 		static readonly Dictionary<Type, object> s_instances = new Dictionary<Type, object>();
 		static readonly HashSet<string> s_scanned = new HashSet<string>();
 
@@ -56,18 +55,7 @@ namespace Xamarin.Forms
 			}
 		}
 
-		public static void Register<T>() where T : class
-		{
-			lock (s_lock) if (!s_implementors.Contains(typeof(T))) s_implementors.Add(typeof(T));
-		}
-
-		public static void Register<T, TImpl>() where T : class where TImpl : class, T
-		{
-			lock (s_lock) { s_registered[typeof(T)] = typeof(TImpl); s_instances.Remove(typeof(T)); }
-		}
-
-		static Type Find(Type target)
-			=> s_registered.TryGetValue(target, out var impl) ? impl : s_implementors.FirstOrDefault(target.IsAssignableFrom);
+		static Type Find(Type target) => s_implementors.FirstOrDefault(target.IsAssignableFrom);
 
 		// Reads [assembly: Dependency] from every loaded assembly and from the assemblies they reference.
 		static void Scan()

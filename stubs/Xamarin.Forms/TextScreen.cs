@@ -97,8 +97,6 @@ namespace Xamarin.Forms.TextUI
 		// The size the pages are laid out in (density-independent units of the phone screen).
 		public static Size ScreenSize { get; set; } = new Size(360, 640);
 
-		public static bool HasQuit => s_quit;
-
 		// What back does when no page takes it (the platform: the activity's OnBackPressed).
 		public static Action BackAtRoot { get; set; }
 

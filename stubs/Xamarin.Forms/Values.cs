@@ -11,14 +11,12 @@ namespace Xamarin.Forms
 		public double G { get; }
 		public double B { get; }
 		public double A { get; }
-		public bool IsDefault => _isDefault;
 
 		public Color(double r, double g, double b, double a)
 		{
 			_isDefault = false;
 			R = Clamp(r); G = Clamp(g); B = Clamp(b); A = Clamp(a);
 		}
-		public Color(double r, double g, double b) : this(r, g, b, 1) { }
 		Color(bool isDefault) { _isDefault = isDefault; R = G = B = A = -1; }
 		static double Clamp(double v) => v < 0 ? 0 : v > 1 ? 1 : v;
 
@@ -32,7 +30,6 @@ namespace Xamarin.Forms
 		public static readonly Color White = FromRgb(255, 255, 255);
 
 		public static Color FromRgb(int r, int g, int b) => FromRgba(r, g, b, 255);
-		public static Color FromRgb(double r, double g, double b) => new Color(r, g, b, 1);
 		public static Color FromRgba(int r, int g, int b, int a) => new Color(r / 255.0, g / 255.0, b / 255.0, a / 255.0);
 		public static Color FromRgba(double r, double g, double b, double a) => new Color(r, g, b, a);
 
@@ -55,8 +52,6 @@ namespace Xamarin.Forms
 
 		public override bool Equals(object obj) => obj is Color c && c._isDefault == _isDefault && c.R == R && c.G == G && c.B == B && c.A == A;
 		public override int GetHashCode() => HashCode.Combine(_isDefault, R, G, B, A);
-		public static bool operator ==(Color a, Color b) => a.Equals(b);
-		public static bool operator !=(Color a, Color b) => !a.Equals(b);
 		public override string ToString() => _isDefault ? "Default" : string.Format(CultureInfo.InvariantCulture, "[Color: A={0}, R={1}, G={2}, B={3}]", A, R, G, B);
 	}
 
@@ -76,8 +71,6 @@ namespace Xamarin.Forms
 		public static implicit operator Thickness(double uniformSize) => new Thickness(uniformSize);
 		public override bool Equals(object obj) => obj is Thickness t && t.Left == Left && t.Top == Top && t.Right == Right && t.Bottom == Bottom;
 		public override int GetHashCode() => HashCode.Combine(Left, Top, Right, Bottom);
-		public static bool operator ==(Thickness a, Thickness b) => a.Equals(b);
-		public static bool operator !=(Thickness a, Thickness b) => !a.Equals(b);
 	}
 
 	public enum LayoutAlignment { Start, Center, End, Fill }
@@ -146,28 +139,25 @@ namespace Xamarin.Forms
 	}
 
 	[Flags]
-	public enum FontAttributes { None = 0, Bold = 1, Italic = 2 }
+	public enum FontAttributes { None = 0, Bold = 1 }
 	public enum TextAlignment { Start, Center, End }
-	public enum LineBreakMode { NoWrap, WordWrap, CharacterWrap, HeadTruncation, TailTruncation, MiddleTruncation }
+	public enum LineBreakMode { NoWrap, WordWrap }
 	public enum StackOrientation { Vertical, Horizontal }
-	public enum ScrollOrientation { Vertical, Horizontal, Both }
-	public enum ScrollToPosition { MakeVisible, Start, Center, End }
+	public enum ScrollOrientation { Vertical, Horizontal }
+	public enum ScrollToPosition { MakeVisible, Start }
 	public enum SeparatorVisibility { Default, None }
-	public enum ListViewCachingStrategy { RetainElement = 0, RecycleElement = 1, RecycleElementAndDataTemplate = 3 }
-	public enum TargetPlatform { Other, iOS, Android, WinPhone, Windows }
+	public enum ListViewCachingStrategy { RetainElement = 0 }
+	public enum TargetPlatform { Other, Android, WinPhone, Windows }
 	public enum DependencyFetchTarget { GlobalInstance, NewInstance }
 
 	public class Easing
 	{
 		readonly Func<double, double> _easingFunc;
 		public Easing(Func<double, double> easingFunc) { _easingFunc = easingFunc ?? throw new ArgumentNullException(nameof(easingFunc)); }
-		public double Ease(double v) => _easingFunc(v);
 
 		public static readonly Easing Linear = new Easing(x => x);
 		public static readonly Easing SinIn = new Easing(x => 1 - Math.Cos(x * Math.PI / 2));
 		public static readonly Easing SinOut = new Easing(x => Math.Sin(x * Math.PI / 2));
 		public static readonly Easing CubicOut = new Easing(x => Math.Pow(x - 1, 3) + 1);
-
-		public static implicit operator Easing(Func<double, double> func) => new Easing(func);
 	}
 }

@@ -15,13 +15,11 @@ namespace Android.Content
 	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
 	public partial class Intent : Java.Lang.Object
 	{
-		public Intent () { }
 	}
 
 	[Register ("android/content/ContentValues", DoNotGenerateAcw = true)]
 	public sealed partial class ContentValues : Java.Lang.Object
 	{
-		public ContentValues () { }
 	}
 
 	[Register ("android/content/SharedPreferences", "", "")]
@@ -79,7 +77,6 @@ namespace Android.OS
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public partial class Handler : Java.Lang.Object
 	{
-		public Handler () { }
 		protected Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -107,7 +104,6 @@ namespace Android.Preferences
 	[Register ("android/preference/PreferenceActivity", DoNotGenerateAcw = true)]
 	public abstract partial class PreferenceActivity : Android.App.Activity
 	{
-		protected PreferenceActivity () { }
 		protected PreferenceActivity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

@@ -8,14 +8,12 @@ namespace Org.Json
 	[Register ("org/json/JSONObject", DoNotGenerateAcw = true)]
 	public partial class JSONObject : Java.Lang.Object
 	{
-		public JSONObject () { }
 		protected JSONObject (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("org/json/JSONArray", DoNotGenerateAcw = true)]
 	public partial class JSONArray : Java.Lang.Object
 	{
-		public JSONArray () { }
 		protected JSONArray (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }

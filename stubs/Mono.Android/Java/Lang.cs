@@ -86,7 +86,6 @@ namespace Java.Lang
 	[Register ("java/lang/Exception", DoNotGenerateAcw = true)]
 	public partial class Exception : Throwable
 	{
-		public Exception () { }
 		public Exception (string message) : base (message) { }
 		internal Exception (string message, System.Exception inner) : base (message, inner) { }
 		protected Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -95,7 +94,6 @@ namespace Java.Lang
 	[Register ("java/lang/RuntimeException", DoNotGenerateAcw = true)]
 	public partial class RuntimeException : Exception
 	{
-		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
 		internal RuntimeException (string message, System.Exception inner) : base (message, inner) { }
 		protected RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
@@ -129,7 +127,6 @@ namespace Java.Lang
 	public partial class Error : Throwable
 	{
 		public Error () { }
-		public Error (string message) : base (message) { }
 		protected Error (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -137,7 +134,6 @@ namespace Java.Lang
 	public partial class AbstractMethodError : Error
 	{
 		public AbstractMethodError () { }
-		public AbstractMethodError (string message) : base (message) { }
 		protected AbstractMethodError (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

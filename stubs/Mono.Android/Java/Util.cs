@@ -84,15 +84,12 @@ namespace Java.IO
 	[Register ("java/io/Reader", DoNotGenerateAcw = true)]
 	public abstract partial class Reader : Java.Lang.Object
 	{
-		protected Reader () { }
 		protected Reader (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
 	public partial class IOException : Java.Lang.Exception
 	{
-		public IOException () { }
-		public IOException (string message) : base (message) { }
 		internal IOException (string message, System.Exception inner) : base (message, inner) { }
 		protected IOException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}

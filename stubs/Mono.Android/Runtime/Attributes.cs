@@ -34,7 +34,7 @@ namespace Android.Runtime
 		public string [] Supertypes { get; }
 	}
 
-	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+	public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
 	public interface IJavaObject : IDisposable
 	{

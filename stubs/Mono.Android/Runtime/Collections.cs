@@ -52,7 +52,6 @@ namespace Android.Runtime
 
 	public partial class JavaList<T> : JavaList, IList<T>
 	{
-		public JavaList () { }
 		public JavaList (IEnumerable<T> items) : base (items) { }
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => FromJniHandle<JavaList<T>> (handle, transfer, l => new JavaList<T> (l.Cast<object> ().Select (x => (T) JavaVM.FromJava (x, typeof (T)))));

@@ -7,8 +7,6 @@ namespace Android.Runtime
 {
 	public static unsafe class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		// ---- classes, members, references, strings ----
 		public static IntPtr FindClass (string classname) => JavaVM.NewRef (JavaVM.GetClass (classname.Replace ('.', '/')));
 		public static IntPtr FindClass (string classname, ref IntPtr cachedJniClassHandle)
@@ -17,7 +15,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = FindClass (classname);
 			return cachedJniClassHandle;
 		}
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
 		public static string GetJniName (Type type) => JavaVM.JavaNameOf (type) ?? "java/lang/Object";
 		public static IntPtr GetMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature, false, false);
 		public static IntPtr GetStaticMethodID (IntPtr kls, string name, string signature) => JavaVM.MemberId (kls, name, signature, true, false);
@@ -82,47 +79,29 @@ namespace Android.Runtime
 
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod) => Virtual (jobject, jmethod, null);
 		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Virtual (jobject, jmethod, parms);
-		public static void CallVoidMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) Virtual (jobject, jmethod, p); }
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => Obj (Virtual (jobject, jmethod, null));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Obj (Virtual (jobject, jmethod, parms));
-		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Obj (Virtual (jobject, jmethod, p)); }
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod) => Ret<bool> (Virtual (jobject, jmethod, null));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ret<bool> (Virtual (jobject, jmethod, parms));
-		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<bool> (Virtual (jobject, jmethod, p)); }
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Ret<int> (Virtual (jobject, jmethod, null));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ret<int> (Virtual (jobject, jmethod, parms));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<int> (Virtual (jobject, jmethod, p)); }
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => Ret<long> (Virtual (jobject, jmethod, null));
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ret<long> (Virtual (jobject, jmethod, parms));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<long> (Virtual (jobject, jmethod, p)); }
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => Ret<float> (Virtual (jobject, jmethod, null));
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ret<float> (Virtual (jobject, jmethod, parms));
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<float> (Virtual (jobject, jmethod, p)); }
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Ret<double> (Virtual (jobject, jmethod, null));
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Ret<double> (Virtual (jobject, jmethod, parms));
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<double> (Virtual (jobject, jmethod, p)); }
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Nonvirtual (jobject, jclass, jmethod, null);
 		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Nonvirtual (jobject, jclass, jmethod, parms);
-		public static void CallNonvirtualVoidMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) Nonvirtual (jobject, jclass, jmethod, p); }
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Obj (Nonvirtual (jobject, jclass, jmethod, null));
 		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Obj (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Obj (Nonvirtual (jobject, jclass, jmethod, p)); }
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ret<bool> (Nonvirtual (jobject, jclass, jmethod, null));
 		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<bool> (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static bool CallNonvirtualBooleanMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<bool> (Nonvirtual (jobject, jclass, jmethod, p)); }
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ret<int> (Nonvirtual (jobject, jclass, jmethod, null));
 		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<int> (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<int> (Nonvirtual (jobject, jclass, jmethod, p)); }
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ret<long> (Nonvirtual (jobject, jclass, jmethod, null));
 		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<long> (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static long CallNonvirtualLongMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<long> (Nonvirtual (jobject, jclass, jmethod, p)); }
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ret<float> (Nonvirtual (jobject, jclass, jmethod, null));
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<float> (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static float CallNonvirtualFloatMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<float> (Nonvirtual (jobject, jclass, jmethod, p)); }
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod) => Ret<double> (Nonvirtual (jobject, jclass, jmethod, null));
 		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<double> (Nonvirtual (jobject, jclass, jmethod, parms));
-		public static double CallNonvirtualDoubleMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<double> (Nonvirtual (jobject, jclass, jmethod, p)); }
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod) => Static (jclass, jmethod, null);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Static (jclass, jmethod, parms);
 		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) Static (jclass, jmethod, p); }
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod) => Obj (Static (jclass, jmethod, null));
@@ -130,13 +109,9 @@ namespace Android.Runtime
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Obj (Static (jclass, jmethod, p)); }
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod) => Ret<bool> (Static (jclass, jmethod, null));
 		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<bool> (Static (jclass, jmethod, parms));
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<bool> (Static (jclass, jmethod, p)); }
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod) => Ret<int> (Static (jclass, jmethod, null));
 		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<int> (Static (jclass, jmethod, parms));
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<int> (Static (jclass, jmethod, p)); }
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod) => Ret<long> (Static (jclass, jmethod, null));
 		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => Ret<long> (Static (jclass, jmethod, parms));
-		public static long CallStaticLongMethod (IntPtr jclass, IntPtr jmethod, params JValue [] parms) { fixed (JValue* p = parms) return Ret<long> (Static (jclass, jmethod, p)); }
 
 		// ---- fields ----
 		static object Get (IntPtr obj, IntPtr id) => JavaVM.GetField (JavaVM.Deref (obj), JavaVM.GetMember (id));

@@ -20,10 +20,7 @@
 //     object[], other objects object or a more precise type (another Java-side class, GenericJavaObject, a
 //     Java.Lang.Object subclass such as Android.Content.Context or Java.Util.Vector); overloads are told apart by these;
 //   * what it lacks behaves as in GenericJavaObject. A Java exception is thrown as a Java.Lang.Throwable (e.g.
-//     new Java.IO.IOException ("...")); other exceptions reach the binding code mapped to their Java counterpart;
-//   * a constant of a bound enum that no Java-side class serves is JavaVM.EnumConstant ("com/x/Foo$MODE", "ON"), a
-//     GenericJavaObject whose EnumName is "ON": the object that the binding's Foo.MODE.On stands for;
-//   * it calls back into any Java object (e.g. a C# listener) with JavaVM.Call (obj, "onDone", "(I)V", 5).
+//     new Java.IO.IOException ("...")); other exceptions reach the binding code mapped to their Java counterpart.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -61,7 +58,6 @@ namespace Android.Runtime
 	sealed class Member
 	{
 		public JClass Class; public string Name, Signature; public bool Static, Field;
-		public string Return => Signature.Substring (Signature.IndexOf (')') + 1);
 	}
 
 	/// <summary>Stands where a Java object is made for a C# object not yet constructed (SetHandle puts the C# object there).</summary>
@@ -389,9 +385,6 @@ namespace Android.Runtime
 			}
 		}
 
-		/// <summary>The constant `name` of the enum class `className` (for Java-side classes).</summary>
-		public static object EnumConstant (string className, string name) => EnumConstant (GetClass (className), name);
-
 		static object EnumConstant (JClass c, string name)
 		{
 			lock (gate) {
@@ -432,14 +425,6 @@ namespace Android.Runtime
 				list.Add (sig.Substring (start, i - start));
 			}
 			return list.ToArray ();
-		}
-
-		/// <summary>Calls a Java method on a Java object, virtually, with Java-side arguments; returns the Java-side result.
-		/// For Java-side classes calling back into C# listeners and other objects.</summary>
-		public static object Call (object target, string name, string signature, params object [] args)
-		{
-			var ds = ParamDescriptors (signature);
-			return Invoke (ToJava (target), null, name, signature, (args ?? new object [0]).Select ((a, i) => ds [i].Length > 1 ? Box (ToJava (a)) : ToJava (a)).ToArray ());
 		}
 
 		// Instance call; cls != null for a non-virtual call (the implementation of that class).
