@@ -42,11 +42,11 @@ namespace Rg.Plugins.Popup.Services
 	}
 }
 
+// 004's PrinterSetPage names this namespace in a using directive; a namespace of a referenced assembly exists only
+// through a type in it (without one the build fails with CS0234). The app calls none of its extensions.
 namespace Rg.Plugins.Popup.Extensions
 {
 	public static class PopupNavigationExtension
 	{
-		public static Task PushPopupAsync(this INavigation sender, PopupPage page, bool animate = true) => Services.PopupNavigation.PushAsync(page, animate);
-		public static Task PopPopupAsync(this INavigation sender, bool animate = true) => Services.PopupNavigation.PopAsync(animate);
 	}
 }
