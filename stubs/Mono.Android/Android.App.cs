@@ -59,8 +59,9 @@ namespace Android.App
 
 	/// <summary>The host's start of the app, as Android's ActivityThread does when the launcher icon is tapped: the
 	/// receivers the app declares with [BroadcastReceiver] and [IntentFilter] are registered (a new one receives each
-	/// broadcast) and, once per process as on a phone just started, receive BOOT_COMPLETED; then the activity marked [Activity (MainLauncher = true)] is created with an ACTION_MAIN intent and
-	/// taken through OnCreate, OnStart and OnResume. Call it on the UI thread: broadcasts are delivered there.</summary>
+	/// broadcast) and, once per process as on a phone just started, receive BOOT_COMPLETED; then the activity marked
+	/// [Activity (MainLauncher = true)] is created with an ACTION_MAIN intent and taken through OnCreate, OnStart and
+	/// OnResume. Call it on the UI thread: broadcasts are delivered there.</summary>
 	public static class ActivityThread
 	{
 		internal static readonly System.Collections.Generic.List<Activity> Activities = new System.Collections.Generic.List<Activity> ();

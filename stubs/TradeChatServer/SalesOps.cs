@@ -280,11 +280,15 @@ namespace TradeChatServer
 
 		static P_OrderDetail DetailOf(OrderLine l) => new P_OrderDetail { OrderDetailID = l.Id.ToString(), ProductName = l.ProductName, Barcode = l.Barcode, CategoryName = l.Category, Price = l.Price, Qty = l.Qty };
 
-		static P_CancelOrder CancelOf(Order o, CancelLine c) => new P_CancelOrder
+		static P_CancelOrder CancelOf(Order o, CancelLine c)
 		{
-			OrderDetailID = c.LineId.ToString(), ProductName = c.ProductName, Barcode = o.Lines.FirstOrDefault(l => l.Id == c.LineId)?.Barcode,
-			CategoryName = o.Lines.FirstOrDefault(l => l.Id == c.LineId)?.Category, Price = c.Price, Qty = c.Qty, Remark = c.Remark, UserID = c.UserId
-		};
+			var line = o.Lines.First(l => l.Id == c.LineId);	// a return is always of a line of its order
+			return new P_CancelOrder
+			{
+				OrderDetailID = c.LineId.ToString(), ProductName = c.ProductName, Barcode = line.Barcode, CategoryName = line.Category,
+				Price = c.Price, Qty = c.Qty, Remark = c.Remark, UserID = c.UserId
+			};
+		}
 
 		static P_Order OrderOf(Order o) => new P_Order
 		{

@@ -63,9 +63,9 @@ namespace JavaSdk.Galrobex
 			}
 			SetState (printerId, STATE_CONNECTING);
 			var device = PrinterDevice.Find (deviceName);
-			lock (port) {
-				port.Device = device;
-				port.State = device == null ? STATE_NONE : STATE_CONNECTED;
+			lock (port) {	// another maker's printer answers, but not as a Galrobex one: its port is not kept open
+				port.Device = device?.IsGalrobex == true ? device : null;
+				port.State = port.Device == null ? STATE_NONE : STATE_CONNECTED;
 			}
 			if (device == null) {
 				SetState (printerId, STATE_NONE);
@@ -73,11 +73,7 @@ namespace JavaSdk.Galrobex
 			}
 			device.Bond ();
 			SetState (printerId, STATE_CONNECTED);
-			if (!device.IsGalrobex) {	// another maker's printer answers, but not as a Galrobex one: the port is closed again
-				lock (port) {
-					port.State = STATE_NONE;
-					port.Device = null;
-				}
+			if (!device.IsGalrobex) {
 				SetState (printerId, STATE_INVALID_PRINTER);
 				return Code (GpCom.ERROR_CODE.SUCCESS);
 			}
