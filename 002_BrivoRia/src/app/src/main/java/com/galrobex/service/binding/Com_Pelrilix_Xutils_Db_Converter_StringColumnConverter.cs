@@ -202,17 +202,17 @@ namespace Com.Pelrilix.Xutils.DB.Converter {
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.FieldValue2ColumnValue (global::Java.Lang.Object p0)
 		{
-			return FieldValue2ColumnValue (p0.ToString ());
+			return FieldValue2ColumnValue (p0?.ToString ());
 		}
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (global::Android.Database.ICursor p0, int p1)
 		{
-			return GetFieldValue (p0, p1).ToString ();
+			return GetFieldValue (p0, p1);
 		}
 
 		global::Java.Lang.Object global::Com.Pelrilix.Xutils.DB.Converter.IColumnConverter.GetFieldValue (string p0)
 		{
-			return GetFieldValue (p0).ToString ();
+			return GetFieldValue (p0);
 		}
 
 		public global::Java.Lang.Object FieldValue2ColumnValue (global::Java.Lang.Object p0)
