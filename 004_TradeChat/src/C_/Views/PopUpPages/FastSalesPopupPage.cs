@@ -183,7 +183,13 @@ namespace TradeChat.Views.PopUpPages
             model.ImagePreview = App.PreviewImage;
             model.ProductName = entry_product.Text;
             model.BarCode = BARCODE;
-            model.Price = Convert.ToDecimal(entry_price.Text);
+            decimal price;
+            if (!decimal.TryParse(entry_price.Text, out price))
+            {
+                sales_page.DisplayAlert("提示", "请填写商品名称和价格再提交", "确定");
+                return;
+            }
+            model.Price = price;
             model.IsinStore = checkbox.Checked;
 
             sales_page.bll.client.AddShoppingCartByQuickSalesAsync(model, App.UserInfo.ShopID, App.UserInfo.UserID);
