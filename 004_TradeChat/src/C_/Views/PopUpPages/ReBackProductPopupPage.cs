@@ -138,7 +138,14 @@ namespace TradeChat.Views.PopUpPages
                 return;
             }
             
-            if (int.Parse(entry_count.Text) > ModelDetail.Qty)
+            int qty;
+            if (!int.TryParse(entry_count.Text, out qty))
+            {
+                detail_page.DisplayAlert("提示", "请填写需要退货的数量！", "确定");
+                return;
+            }
+
+            if (qty > ModelDetail.Qty)
             {
                 detail_page.DisplayAlert("提示", "退货数量不能超过该商品的下单数量！", "确定");
                 return;
@@ -147,7 +154,7 @@ namespace TradeChat.Views.PopUpPages
             P_CancelOrder model = new P_CancelOrder();
             model.UserID = App.UserInfo.UserID;            
             model.OrderDetailID = ModelDetail.OrderDetailID;
-            model.Qty = int.Parse(entry_count.Text);
+            model.Qty = qty;
             model.Remark = entry_remark.Text;
             detail_page.bll.client.AddCancelOrderAsync(model, App.UserInfo.ShopID);
             Rg.Plugins.Popup.Services.PopupNavigation.PopAsync(true);
