@@ -149,6 +149,18 @@ namespace TradeChat.Views
                                  }
                                  Regex regex = new Regex(@"<returnstatus>([^<]+)</returnstatus>");
                                  var matche = regex.Match(result);
+                                 if (!matche.Success || !string.Equals(matche.Groups[1].Value.Trim(), "Success", StringComparison.OrdinalIgnoreCase))
+                                 {
+                                     await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
+                                     CommonFunc.ToastDisplay("反馈提交失败，请稍后重试");
+                                     return;
+                                 }
+                             }
+                             else
+                             {
+                                 await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
+                                 CommonFunc.ToastDisplay("反馈提交失败，请稍后重试");
+                                 return;
                              }
 
                              await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
