@@ -114,12 +114,12 @@ namespace TradeChat.Views
 
         private void Tp_enddate_DateSelected(object sender, DateChangedEventArgs e)
         {
+            endDate = tp_enddate.Date;
             if (tp_enddate.Date < tp_startdate.Date)
             {
                 CommonFunc.ToastDisplay("开始时间不能大于结束时间！");
                 return;
             }
-            endDate = tp_enddate.Date;
         }
 
         private void Tp_startdate_DateSelected(object sender, DateChangedEventArgs e)
