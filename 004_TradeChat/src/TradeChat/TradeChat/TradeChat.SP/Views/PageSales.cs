@@ -512,7 +512,7 @@ namespace TradeChat.Views
 
                     btn_ok.Clicked += (sss, eee) =>
                     {
-                        if (string.IsNullOrEmpty(heji.Text)) return;
+                        if (string.IsNullOrEmpty(heji.Text) || !decimal.TryParse(heji.Text, out _)) return;
                         if (Cart_ViewModel == null || Cart_ViewModel.Count == 0) return;
                         entry_heji.Text = heji.Text;
                         Popup_Main.Hide();
