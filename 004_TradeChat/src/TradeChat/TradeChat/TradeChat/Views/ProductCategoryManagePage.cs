@@ -170,7 +170,7 @@ namespace TradeChat.Views
             {
                 Command = new Command(async () =>
                 {
-                    if (Utils.isFastClick())
+                    if (Utils.isFastClick() || DG_Source == null)
                     {
                         return;
                     }
@@ -215,7 +215,7 @@ namespace TradeChat.Views
             {
                 Command = new Command(() =>
                 {
-                    if (Utils.isFastClick())
+                    if (Utils.isFastClick() || DG_Source == null)
                     {
                         return;
                     }
