@@ -4,7 +4,7 @@ using System.ComponentModel;
 
 namespace TradeChat.ViewModel
 {
-    public class MemberModel
+    public class MemberModel : INotifyPropertyChanged
     {
         private int employeeID;
         private string firstName;
