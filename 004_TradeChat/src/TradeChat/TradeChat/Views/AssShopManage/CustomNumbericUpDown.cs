@@ -56,9 +56,18 @@ namespace TradeChat.Views
 			var entry = new EntryRender(){ Text=MiniValue.ToString(),TextColor=Color.Gray,HorizontalTextAlignment=TextAlignment.Center,VerticalOptions=LayoutOptions.Center,Keyboard=Keyboard.Numeric,FontSize=16, WidthRequest=40};
 			var img_bara = new Image{ Source="minus_2.png",WidthRequest=20,HeightRequest=20,VerticalOptions=LayoutOptions.Center};
 			var img_baradd = new Image{ Source="plus_2.png",WidthRequest=20,HeightRequest=20,VerticalOptions=LayoutOptions.Center};
+			entry.TextChanged += (s, e) => {
+				int typed;
+				if (int.TryParse (entry.Text, out typed))
+					this.Value = typed;
+			};
+			this.PropertyChanged += (s, e) => {
+				if (e.PropertyName == ValueProperty.PropertyName && entry.Text != Value.ToString ())
+					entry.Text = Value.ToString ();
+			};
 			img_bara.GestureRecognizers.Add(new TapGestureRecognizer{ Command=new Command(()=>{
 
-					int num = Convert.ToInt32 (entry.Text)-1;
+					int num = this.Value-1;
 
 					if(num>=MiniValue){
 
@@ -69,7 +78,7 @@ namespace TradeChat.Views
 
 			img_baradd.GestureRecognizers.Add(new TapGestureRecognizer{ Command=new Command(()=>{
 
-					int num = Convert.ToInt32 (entry.Text)+1;
+					int num = this.Value+1;
 
 					entry.Text=num.ToString();
 					this.Value=num;
