@@ -100,6 +100,7 @@ namespace TradeChat.Views.FormViews
 			row.Telephone = swipedRowData.Telephone;
 			row.Address = swipedRowData.Address;
 			row.Integral = swipedRowData.Integral;
+			row.MemberType = swipedRowData.MemberType;
 			this.IsVisible = false;
 			grid.Opacity = 1;
 			grid.IsEnabled = true;
@@ -131,7 +132,8 @@ namespace TradeChat.Views.FormViews
 				Name = row.Name,
 				Telephone = row.Telephone,
 				Address = row.Address,
-				Integral = row.Integral
+				Integral = row.Integral,
+				MemberType = row.MemberType
 			};
 			foreach (var child in this.EditorView.Children)
 			{
