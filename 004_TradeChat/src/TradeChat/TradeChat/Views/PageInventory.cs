@@ -301,7 +301,7 @@ namespace TradeChat.Views
 			try
 			{
 				cur_page = 1;
-				bll.client.GetProductByConditionAsync(str_searchcategory, str_searchname, App.UserInfo.ShopID,1, enum_orderby,isDesc, cur_page, page_size);
+				bll.client.GetProductByConditionAsync(str_searchcategory, str_searchname, App.UserInfo.ShopID,search_stocks, enum_orderby,isDesc, cur_page, page_size);
 			}
 			catch (Exception)
 			{
