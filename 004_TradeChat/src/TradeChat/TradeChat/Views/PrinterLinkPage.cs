@@ -57,6 +57,7 @@ namespace TradeChat.Views
 
         bool isSmallTag = true;//是否是小标签
         bool isSmallRecipt = true;//是否是小票据
+        bool isSearching = false;//是否正在等待搜索结果
 
 
         LabelPrintEnum enumLabelPrint = LabelPrintEnum.ProductName;
@@ -106,9 +107,13 @@ namespace TradeChat.Views
                     if (SourceList != null && PageSetting.LinkedBlueT != null && PageSetting.LinkedBlueT.Count > 0)
                     {
                         var currentModel = SourceList.FirstOrDefault(p => p.Address == PageSetting.LinkedBlueT.Keys.FirstOrDefault());
-                        currentModel.Status = 1;
-                        currentModel.StatusDescription = "已连接";
+                        if (currentModel != null)
+                        {
+                            currentModel.Status = 1;
+                            currentModel.StatusDescription = "已连接";
+                        }
                     }
+                    lv_printer.ItemsSource = SourceList;
                     SearchNewPrinter();
                     await PopupNavigation.PopAsync();
 
@@ -131,8 +136,11 @@ namespace TradeChat.Views
             if (PageSetting.LinkedBlueT != null && PageSetting.LinkedBlueT.Count > 0 && DependencyService.Get<IBluetoothPrinter>().GetPrinterConnectionStatus(0) == 3)
             {
                 var currentModel = SourceList.FirstOrDefault(p => p.Address == PageSetting.LinkedBlueT.Keys.FirstOrDefault());
-                currentModel.Status = 1;
-                currentModel.StatusDescription = "已连接";
+                if (currentModel != null)
+                {
+                    currentModel.Status = 1;
+                    currentModel.StatusDescription = "已连接";
+                }
             }
             lv_printer.ItemsSource = SourceList;
             if (SourceList != null && SourceList.Count > 0)
@@ -192,6 +200,8 @@ namespace TradeChat.Views
         /// </summary>
         private void SearchNewPrinter()
         {
+            if (isSearching) return;
+            isSearching = true;
             App.SearchBlueToothFinished = false;
             Task.Factory.StartNew(() =>
             {
@@ -204,6 +214,7 @@ namespace TradeChat.Views
                 newDeviceList = DependencyService.Get<IBluetoothPrinter>().GetNewBlueToothList();
                 Device.BeginInvokeOnMainThread(() =>
                 {
+                    isSearching = false;
                     Source_newPrint.Clear();
                     foreach (var item in newDeviceList)
                     {
