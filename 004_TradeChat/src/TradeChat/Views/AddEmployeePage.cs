@@ -197,6 +197,11 @@ namespace TradeChat .Views
 
             var roleM = roleList.Where(p => p.RoleName == this.ddlLimit.picker.SelectedItem as string).FirstOrDefault();
             var shopM = shopList.Where(p => p.ShopName == this.ddlShop.picker.SelectedItem as string).FirstOrDefault();
+            if (shopM == null || (EmployeeModel == null && roleM == null))
+            {
+                CommonFunc.ToastDisplay("请选择员工权限和所属门店！");
+                return;
+            }
             if (EmployeeModel != null)//update
             {
                 bll.client.UpdateUserAsync(App.UserInfo.UserID, new Guid(EmployeeModel.UserID), entryUserName.entry.Text, roleM?.RoleID ?? EmployeeModel.RoleID, new Guid(shopM.ShopInfoID));
