@@ -171,7 +171,7 @@ namespace TradeChat.Views
                        SalesQty=0,
                        Cost = null,
                        Price= null,
-                       Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("FFMMddHHmmss"))
+                       Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("ffMMddHHmmss"))
                    }
                 }; ;
             }
@@ -218,7 +218,7 @@ namespace TradeChat.Views
                     product.SalesQty = product_last.SalesQty;
                     product.Cost = product_last.Cost;
                     product.Price = product_last.Price;
-                    product.Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("FFMMddHHmmss"));
+                    product.Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("ffMMddHHmmss"));
                     list_AddProducts.Add(product);
                     dg_product.ItemsSource = list_AddProducts;
                     if (dg_product.View != null)
@@ -367,7 +367,7 @@ namespace TradeChat.Views
                         SalesQty = 0,
                         Cost = null,
                         Price = null,
-                        Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("FFMMddHHmmss"))
+                        Barcode = CommonFunc.GetENA13Code(DateTime.Now.ToString("ffMMddHHmmss"))
                     });
                     if (dg_product.View == null)
                     {
