@@ -193,7 +193,7 @@ namespace TradeChat.Views.CustomTemplate
             entry_count.TextChanged += (sender, e) =>
             {
                 if (string.IsNullOrEmpty(entry_count.Text)) { return; }
-                if ((Regex.IsMatch(entry_count.Text, @"^[1-9]\d*$") == false || int.Parse(entry_count.Text) <= 0))
+                if ((Regex.IsMatch(entry_count.Text, @"^[1-9]\d*$") == false || !int.TryParse(entry_count.Text, out int qty) || qty <= 0))
                 {
                     entry_count.Text = "1";
                 }
