@@ -119,10 +119,9 @@ namespace TradeChat.Views
                                 }
                                 else
                                 {
-                                    var model = DG_Source.Where(p => p.ShopName == entry_name.Text).FirstOrDefault();
+                                    var model = DG_Source.Where(p => p.Remark == lbl_remark.Text && p.ShopName == entry_name.Text).FirstOrDefault();
                                     DG_Source.Remove(model);
                                 }
-                                currentAddcount--;
                                 if (dg_branch.View != null)
                                 {
                                     dg_branch.View.Refresh();
@@ -188,7 +187,7 @@ namespace TradeChat.Views
             {
                 Command = new Command(() =>
                 {
-                    if (Utils.isFastClick())
+                    if (Utils.isFastClick() || DG_Source == null)
                     {
                         return;
                     }
