@@ -30,7 +30,7 @@ namespace TradeChat.Views
 
 			Button btnPass = new Button
 			{
-				BackgroundColor = Color.FromRgba(20,20,20,0.65),
+				BackgroundColor = Color.FromRgba(20/255.0,20/255.0,20/255.0,0.65),
 				WidthRequest = 80,
 				HeightRequest = 40,
 				TextColor=Color.Gray,
