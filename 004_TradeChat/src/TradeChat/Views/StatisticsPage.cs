@@ -440,7 +440,7 @@ namespace TradeChat.Views
 
                 if (!string.IsNullOrEmpty(year ))
                 {
-                    
+                    int monthIndex = picker_month.SelectedIndex;
                     if (year.StartsWith(DateTime.Now.Year.ToString()))
                     {
                         var src = MONTH;
@@ -452,6 +452,10 @@ namespace TradeChat.Views
                     else
                     {
                         picker_month.ItemsSource = MONTH;
+                    }
+                    if (picker_month.SelectedIndex == monthIndex)
+                    {
+                        Picker_Month_Refresh();
                     }
                 }
             }
@@ -580,7 +584,12 @@ namespace TradeChat.Views
         protected override void OnAppearing()
         {
             base.OnAppearing();
-            if (App.IsRefreshStatistics)
+            if (App.IsRefreshStatistics && Enum_SearchType == EnumsSearchDate.Year)
+            {
+                Picker_Year_Refresh();
+                App.IsRefreshStatistics = false;
+            }
+            else if (App.IsRefreshStatistics)
             {
                 DateTime date = DateTime.Now.Date;
 
