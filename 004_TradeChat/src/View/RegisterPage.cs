@@ -155,6 +155,7 @@ namespace TradeChat.Views
                 if (string.IsNullOrEmpty(myret))
                 {
                     CommonFunc.ToastDisplay("短信验证码服务异常，请联系管理员！");
+                    IsSend = true;
                     return;
                 }
                 string pattern = "<returnstatus>([^<]+)</returnstatus>";
@@ -194,7 +195,11 @@ namespace TradeChat.Views
                         IsSend = true;
                     }
                 }
+                else
+                    IsSend = true;
             }
+            else
+                IsSend = true;
             #endregion
         }
 
