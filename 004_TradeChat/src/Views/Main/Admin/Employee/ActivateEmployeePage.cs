@@ -149,6 +149,7 @@ namespace TradeChat.Views
                                                             lbl_resend.Text = "重发邀请码";
                                                             lbl_resend.TextColor = Color.FromHex("#F4AF69");
                                                             IsSend = true;
+                                                            lbl_resend.IsEnabled = true;
                                                         });
                                                         return false;
                                                     }
@@ -167,6 +168,7 @@ namespace TradeChat.Views
                                             else {
                                                 CommonFunc.ToastDisplay("邀请码发送失败，请稍后重发！");
                                                 IsSend = true;
+                                                lbl_resend.IsEnabled = true;
                                             }
                                         }
                                         else {
@@ -179,6 +181,7 @@ namespace TradeChat.Views
                             {
                                 CommonFunc.ToastDisplay(ex.Message);
                                 IsSend = true;
+                                Device.BeginInvokeOnMainThread(() => { lbl_resend.IsEnabled = true; });
                             }
                          
                     })
