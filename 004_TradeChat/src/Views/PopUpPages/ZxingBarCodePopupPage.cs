@@ -78,8 +78,12 @@ namespace TradeChat.Views.PopUpPages
             #region 3.为扫描控件添加事件
 
             // 添加扫描结果事件
+            string lastCode = null;
             zxing.OnScanResult += async result =>
             {
+                if (result.Text == lastCode)
+                    return;
+                lastCode = result.Text;
                 await Task.Factory.StartNew(() =>
                 {
                     DependencyService.Get<Controls.IPlayDiSound>().PlaySound("di.wav");
