@@ -507,7 +507,7 @@ namespace TradeChat.Droid.Controls
             }
 
             esc.AddPrintAndLineFeed();
-            esc.AddText("总计："+ order.Cancelorders.Sum(c => c.Price * c.Qty) + "元");
+            esc.AddText("总计："+ (order.Cancelorders?.Sum(c => c.Price * c.Qty) ?? 0) + "元");
             esc.AddPrintAndLineFeed();
 
             esc.AddPrintAndFeedLines(4);
@@ -568,7 +568,7 @@ namespace TradeChat.Droid.Controls
                 }
             }
             esc.AddPrintAndLineFeed();
-            esc.AddText("总计：" + order.Cancelorders.Sum(c => c.Price * c.Qty) + "元    ");
+            esc.AddText("总计：" + (order.Cancelorders?.Sum(c => c.Price * c.Qty) ?? 0) + "元    ");
 
             esc.AddPrintAndLineFeed();
 
