@@ -64,7 +64,7 @@ namespace TradeChat.Droid.Controls
 				bfOptions.InJustDecodeBounds = true;                //非常重要，让开发人员自己计算图片大小。
 				BitmapFactory.DecodeByteArray(photoToCropBytes, 0, photoToCropBytes.Length, bfOptions);
 				bfOptions.InJustDecodeBounds = false;               //非常重要，根据开发人员的设置，压缩图片
-				bfOptions.InSampleSize = System.Convert.ToInt32((double)bfOptions.OutWidth / rectangleToCrop.Width); //设置真正的压缩值。	
+				bfOptions.InSampleSize = intInSampleSize; //设置真正的压缩值。	
 				bfOptions.InSampleSize = bfOptions.InSampleSize < 0 ? 1 : bfOptions.InSampleSize; // 防止出错 
 				using (Bitmap bmp = BitmapFactory.DecodeByteArray(photoToCropBytes, 0, photoToCropBytes.Length, bfOptions))
 				{
