@@ -417,7 +417,7 @@ namespace TradeChat.Views
                             lbl_notice.Text = "折扣不能为空！";
                             return;
                         }
-                        if (!Regex.IsMatch(zekou.Text, @"^[1-9]\d*$") || int.Parse(zekou.Text) > 100)
+                        if (!Regex.IsMatch(zekou.Text, @"^[1-9]\d*$") || !int.TryParse(zekou.Text, out int rate) || rate > 100)
                         {
                             lbl_notice.IsVisible = true;
                             lbl_notice.Text = "请输入1~100内的整数";
