@@ -128,7 +128,7 @@ namespace TradeChat.Views
                                     }
                                     else
                                     {
-                                        var f_item = DG_Source.Where(p => p.CategoryName == entry_name.Text).FirstOrDefault();
+                                        var f_item = DG_Source.Where(p => p.Remark == lbl_remark.Text && p.CategoryName == entry_name.Text).FirstOrDefault();
                                         DG_Source.Remove(f_item);
                                     }
 
