@@ -20,7 +20,7 @@ namespace TradeChat.Views.PopUpPages
         public FastSalesPopupPage(PageSales page)
         {
             DateTime Now = DateTime.Now;
-            BARCODE = CommonFunc.GetENA13Code(Now.ToString("FFMMddHHmmss"));
+            BARCODE = CommonFunc.GetENA13Code(Now.ToString("ffMMddHHmmss"));
             sales_page = page;
             this.BackgroundColor = Color.FromRgba(0, 0, 0, 0.75);
 
