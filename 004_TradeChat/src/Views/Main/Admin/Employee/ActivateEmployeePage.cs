@@ -173,7 +173,13 @@ namespace TradeChat.Views
                                         }
                                         else {
                                             CommonFunc.ToastDisplay("短信验证码服务异常，请联系管理员！");
+                                            IsSend = true;
+                                            lbl_resend.IsEnabled = true;
                                         }
+                                    }
+                                    else {
+                                        IsSend = true;
+                                        lbl_resend.IsEnabled = true;
                                     }
                                 }
                             }
