@@ -76,6 +76,7 @@ namespace Jobs.Tests
 			string today = DateTime.Today.ToString("yyyy-MM-dd"), yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd");
 			app.Do("pick 4 " + DateTime.Today.AddDays(1).ToString("yyyy-MM-dd"));	// from tomorrow to today: refused
 			Assert.Contains("开始时间不能大于结束时间", app.Do("tap 查询"));
+			Assert.Contains("开始时间不能大于结束时间", app.Do("pick 6 " + yesterday));	// the end before the start: refused, but picked
 			app.Do("pick 4 " + yesterday);
 			app.Do("pick 6 " + yesterday);
 			app.Do("tap 查询");
@@ -103,6 +104,9 @@ namespace Jobs.Tests
 			app.Do("tap 退货");	// 苹果's row
 			app.Do("type 3 5");
 			Assert.Contains("退货数量不能超过该商品的下单数量", app.Do("tap 确 定"));
+			app.Do("tap 确定");
+			app.Do("type 3 1.5");
+			Assert.Contains("请填写需要退货的数量", app.Do("tap 确 定"));	// not a whole number
 			app.Do("tap 确定");
 			app.Do("type 3 2");
 			app.Do("type 5 坏果");
@@ -162,6 +166,10 @@ namespace Jobs.Tests
 			Assert.Contains("水果: 16.5; 饮料: 9", screen);
 			Assert.Contains("; " + DateTime.Today.Day + ": 25.5;", "; " + screen.Split("日期 / 销售额: ")[1].Split('\n')[0] + ";");
 			Assert.Matches(tel + @"\s+25\.50\s+13\.50", screen);
+			app.Do("pick 8 " + (DateTime.Today.Year - 1) + "年");	// the same month of last year: nothing sold
+			Assert.True(TextScreen.Pump(() => !TextScreen.Render().Contains(tel), TimeSpan.FromSeconds(10)), "the seller stayed listed");
+			app.Do("pick 8 " + DateTime.Today.Year + "年");
+			Assert.True(TextScreen.Pump(() => Regex.IsMatch(Regex.Replace(TextScreen.Render(), @"\[\d+\]", ""), summary + "[\\s\\S]*饮料[\\s\\S]*" + tel), TimeSpan.FromSeconds(10)), "this year's month never came back");
 			app.Do("tap 年统计");
 			screen = WaitAll("月份 / 销售额", tel, "饮料");
 			var months = string.Join("; ", Enumerable.Range(1, 12).Select(m => m + ": " + (m == DateTime.Today.Month ? "25.5" : "0")));

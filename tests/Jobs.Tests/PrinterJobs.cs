@@ -76,6 +76,9 @@ namespace Jobs.Tests
 			screen = app.Do("tap 蓝牙连接打印机");	// paired by the connection: among the paired printers, connected
 			Assert.Matches("已配对.*GP-found printer.*已连接.*未配对", screen.Replace("\n", " "));
 			app.Do("tap 断开");
+			File.AppendAllText(app.Devices, "bonded 00:11:22:33:44:99 GP-80 printer\n");	// paired while the page is open
+			app.Do("tap refresh.png");
+			Assert.Matches("已配对.*GP-80 printer.*未配对", app.WaitFor("GP-80 printer").Replace("\n", " "));
 		}
 
 		[Fact]

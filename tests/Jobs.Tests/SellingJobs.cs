@@ -60,6 +60,10 @@ namespace Jobs.Tests
 			Assert.Contains("请输入1~100内的整数", app.Do("type {100} 120") + app.Do("tap 确定"));
 			app.Do("type {120} 90");
 			Assert.Contains("13.95", app.Do("tap 确定"));
+			app.Do("tap " + (Xamarin.Forms.TextUI.TextScreen.Find("合计:") + 3));	// the total's edit icon
+			app.Do("type {13.95} .");
+			Assert.Contains("修改总金额", app.Do("tap 确定"));	// a total that is no number: not taken
+			app.Do("tap 关闭");
 			Assert.Matches(@"应收金额：\s+\[\d+\]13\.95", app.Do("tap 去结算(3)"));	// OrderPage
 			app.Do("tap 现金");
 			app.Do("tap 收款");
@@ -135,6 +139,9 @@ namespace Jobs.Tests
 			Assert.Contains("请填写商品名称和价格再提交", app.Do(ok));
 			app.Do("tap 确定");
 			app.Do("type " + (Xamarin.Forms.TextUI.TextScreen.Find("商品名称") + 1) + " 手工饺子");
+			app.Do("type " + (Xamarin.Forms.TextUI.TextScreen.Find("商品售价") + 1) + " .");
+			Assert.Contains("请填写商品名称和价格再提交", app.Do(ok));	// a price that is no number: refused too
+			app.Do("tap 确定");
 			app.Do("type " + (Xamarin.Forms.TextUI.TextScreen.Find("商品售价") + 1) + " 15");
 			app.Do(ok);
 			Assert.Contains("手工饺子", app.WaitFor("去结算(1)"));

@@ -80,6 +80,8 @@ namespace Jobs.Tests
 			screen = app.WaitFor("薯片");
 			Assert.Contains("共0件商品", screen);
 			Assert.DoesNotContain("可乐", screen);
+			app.Do("refresh 薯片");	// pulled down: the same filter
+			Assert.False(TextScreen.Pump(() => TextScreen.Render().Contains("面包8"), TimeSpan.FromSeconds(5)), "the refresh dropped the filter");
 			app.Do("tap " + InRow(screen, "薯片", "(img picture)"));	// its photo, fetched by barcode, shown big
 			Assert.Contains("(img picture)", app.WaitFor("PopPageShowBigImage"));
 		}
