@@ -163,9 +163,9 @@ namespace TradeChat.Views
         {
             int printerStatus = DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterConnectionStatus(0);//获取打印机状态码
 
-            if (printerStatus == 3)
+            if (printerStatus == Views.Controls.PrinterConnectionStatus.CONNECTED)
             {
-                if (DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterCommandType(0) == 1)
+                if (DependencyService.Get<Views.Controls.IBluetoothPrinter>().GetPrinterCommandType(0) == Views.Controls.PrinterCommandType.TSC)
                 {
                     DisplayAlert("提示", "打印机现在处于标签模式，无法打印票据，请切换到票据模式后再打印票据！", "确定");
                     return;

@@ -89,14 +89,14 @@ namespace TradeChat.Views
                                 if (order.Cancelorders != null && order.Cancelorders.Count != 0)
                                 {
                                     //3：已连接
-                                    if (DependencyService.Get<IBluetoothPrinter>().GetPrinterConnectionStatus(0) != 3)
+                                    if (DependencyService.Get<IBluetoothPrinter>().GetPrinterConnectionStatus(0) != PrinterConnectionStatus.CONNECTED)
                                     {
                                         InitPopupPrint();
                                     }
                                     else//调用打印机
                                     {
                                         //1：标签模式
-                                        if (DependencyService.Get<IBluetoothPrinter>().GetPrinterCommandType(0) == 1)
+                                        if (DependencyService.Get<IBluetoothPrinter>().GetPrinterCommandType(0) == PrinterCommandType.TSC)
                                         {
                                             DisplayAlert("提示", "打印机现在处于标签模式，无法打印票据，请切换到票据模式后再打印票据！", "确定");
                                             return;

@@ -133,7 +133,7 @@ namespace TradeChat.Views
 
 
             SourceList = DependencyService.Get<IBluetoothPrinter>().GetPrinterList();
-            if (PageSetting.LinkedBlueT != null && PageSetting.LinkedBlueT.Count > 0 && DependencyService.Get<IBluetoothPrinter>().GetPrinterConnectionStatus(0) == 3)
+            if (PageSetting.LinkedBlueT != null && PageSetting.LinkedBlueT.Count > 0 && DependencyService.Get<IBluetoothPrinter>().GetPrinterConnectionStatus(0) == PrinterConnectionStatus.CONNECTED)
             {
                 var currentModel = SourceList.FirstOrDefault(p => p.Address == PageSetting.LinkedBlueT.Keys.FirstOrDefault());
                 if (currentModel != null)

@@ -14,7 +14,7 @@ using System.Text;
 namespace TradeChat.Droid.Controls.PrinterService
 {
 	[BroadcastReceiver]
-	[IntentFilter(new string[] { "action.device.real.status", GpCom.ActionReceiptResponse, GpCom.ActionLabelResponse })]
+	[IntentFilter(new string[] { GpCom.ActionDeviceRealStatus, GpCom.ActionReceiptResponse, GpCom.ActionLabelResponse })]
 	public class MainDeviceBootReceiver : BroadcastReceiver
 	{
 		int mPrinterIndex;
@@ -28,13 +28,13 @@ namespace TradeChat.Droid.Controls.PrinterService
 		{
 			string action = intent.Action;
 			Log.Debug("TAG", action);
-			if (action == "action.device.real.status")
+			if (action == GpCom.ActionDeviceRealStatus)
 			{
 				//查询打印机实时状态 
 				int requestCode = intent.GetIntExtra(GpCom.ExtraPrinterRequestCode, -1);
 				if (requestCode == MAIN_QUERY_PRINTER_STATUS)
 				{
-					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					int status = intent.GetIntExtra(GpCom.ExtraPrinterRealStatus, GpCom.StateTimesOut);
 					string str;
 					if (status == GpCom.StateNoErr)
 					{
@@ -43,23 +43,23 @@ namespace TradeChat.Droid.Controls.PrinterService
 					else
 					{
 						str = "打印机 ";
-						if ((byte)(status & GpCom.StateOffline) > 0)
+						if ((status & GpCom.StateOffline) > 0)
 						{
 							str += "脱机";
 						}
-						if ((byte)(status & GpCom.StatePaperErr) > 0)
+						if ((status & GpCom.StatePaperErr) > 0)
 						{
 							str += "缺纸";
 						}
-						if ((byte)(status & GpCom.StateCoverOpen) > 0)
+						if ((status & GpCom.StateCoverOpen) > 0)
 						{
 							str += "打印机开盖";
 						}
-						if ((byte)(status & GpCom.StateErrOccurs) > 0)
+						if ((status & GpCom.StateErrOccurs) > 0)
 						{
 							str += "打印机出错";
 						}
-						if ((byte)(status & GpCom.StateTimesOut) > 0)
+						if ((status & GpCom.StateTimesOut) > 0)
 						{
 							str += "查询超时";
 						}
@@ -69,7 +69,7 @@ namespace TradeChat.Droid.Controls.PrinterService
 				else if (requestCode == REQUEST_PRINT_LABEL)
 				{
 					//判断是否打印成功
-					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					int status = intent.GetIntExtra(GpCom.ExtraPrinterRealStatus, GpCom.StateTimesOut);
 					if (status != GpCom.StateNoErr)
 					{
 						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
@@ -77,7 +77,7 @@ namespace TradeChat.Droid.Controls.PrinterService
 				}
 				else if (requestCode == REQUEST_PRINT_RECEIPT)
 				{
-					int status = intent.GetIntExtra("action.printer.real.status", 16);
+					int status = intent.GetIntExtra(GpCom.ExtraPrinterRealStatus, GpCom.StateTimesOut);
 					if (status != GpCom.StateNoErr)
 					{
 						Toast.MakeText(Android.App.Application.Context, "query printer status error", ToastLength.Short).Show();
