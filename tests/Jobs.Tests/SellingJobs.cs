@@ -47,7 +47,7 @@ namespace Jobs.Tests
 			app.Do("tap 销售");
 		}
 
-		// Job 6: the receipt printer connected in 设置; two products in the cart, one more of the second, 90% off (after a
+		// The receipt printer connected in 设置; two products in the cart, one more of the second, 90% off (after a
 		// discount out of range), checkout, pay in cash: the order is made, the stock taken and the receipt printed.
 		[Fact]
 		public void MakeASale()
@@ -96,7 +96,7 @@ namespace Jobs.Tests
 			File.Move(app.BarcodeImage + ".tmp", app.BarcodeImage, true);
 		}
 
-		// Job 7: the scan button opens the camera; a code the shop does not stock is refused with a toast, then the two
+		// The scan button opens the camera; a code the shop does not stock is refused with a toast, then the two
 		// products' barcodes, one per scan, go into the cart.
 		[Fact]
 		public void ScanIntoCart()
@@ -123,7 +123,7 @@ namespace Jobs.Tests
 			Assert.Equal(new[] { "可乐", "薯片" }, cart.Select(c => c.ProductName).OrderBy(n => n));
 		}
 
-		// Job 8: a photo in the camera folder, the fast-sale button, 确 定 with no price (refused), then a name and a price:
+		// A photo in the camera folder, the fast-sale button, 确 定 with no price (refused), then a name and a price:
 		// the item is in the cart with its cropped photo and, "自动入库" being ticked, in the stock under a new EAN-13 code.
 		[Fact]
 		public void FastSale()

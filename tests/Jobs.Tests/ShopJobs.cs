@@ -54,7 +54,7 @@ namespace Jobs.Tests
 			Assert.Equal(EnumsRegisterResult.Success, act.Result.ErrCode);
 		}
 
-		// Job 23: 设置 › 店铺信息, fill address, phone, closing line and other info, save; opened again it shows them.
+		// 设置 › 店铺信息, fill address, phone, closing line and other info, save; opened again it shows them.
 		[Fact]
 		public void ShopInfo()
 		{
@@ -76,7 +76,7 @@ namespace Jobs.Tests
 			Assert.Contains("{微信同号}", s);
 		}
 
-		// Job 24: 设置 › 门店管理, add two branches and rename the shop, save; the current shop cannot be deleted, another can.
+		// 设置 › 门店管理, add two branches and rename the shop, save; the current shop cannot be deleted, another can.
 		[Fact]
 		public void Branches()
 		{
@@ -106,7 +106,7 @@ namespace Jobs.Tests
 			Assert.Contains("{掌信总店}", s);
 		}
 
-		// Job 25: 设置 › 切换门店 lists the shops; picking a branch makes it current: its stock, its info, and at the next login.
+		// 设置 › 切换门店 lists the shops; picking a branch makes it current: its stock, its info, and at the next login.
 		[Fact]
 		public void SwitchBranch()
 		{
@@ -134,7 +134,7 @@ namespace Jobs.Tests
 			Assert.Equal("东城分店", app.Run(app.Server.Login(tel, "123456")).Login.ShopName);
 		}
 
-		// Job 26: 设置 › 员工管理 lists the shop's staff; the owner cannot be deleted, an employee can.
+		// 设置 › 员工管理 lists the shop's staff; the owner cannot be deleted, an employee can.
 		[Fact]
 		public void Employees()
 		{
@@ -155,7 +155,7 @@ namespace Jobs.Tests
 			WaitUntil(@"^(?![\s\S]*李店员)[\s\S]*王收银");
 		}
 
-		// Job 27: 员工管理 › + adds an employee (the SMS with the account, password and code reaches the gateway);
+		// 员工管理 › + adds an employee (the SMS with the account, password and code reaches the gateway);
 		// an activated employee's name and role are edited, and the owner's own name.
 		[Fact]
 		public void AddAndEditEmployee()
@@ -194,7 +194,7 @@ namespace Jobs.Tests
 			WaitUntil(@"赵老板.*权限：店主");
 		}
 
-		// Job 28: 员工管理 › an employee waiting for activation: resend the code, a wrong code is refused, the SMS's code activates.
+		// 员工管理 › an employee waiting for activation: resend the code, a wrong code is refused, the SMS's code activates.
 		[Fact]
 		public void ActivateEmployee()
 		{
@@ -221,7 +221,7 @@ namespace Jobs.Tests
 			Assert.Equal(EnumsLoginResult.Success, app.Run(app.Server.Login(tel, "246810")).ErrCode);
 		}
 
-		// Jobs 23-27 are the owner's and partner's: an activated 店员 logging in is refused each of them.
+		// Shop info, branches, switching shops and staff are the owner's and partner's: an activated 店员 logging in is refused each of them.
 		[Fact]
 		public void StaffIsRefused()
 		{
@@ -239,7 +239,7 @@ namespace Jobs.Tests
 			Assert.Contains("PageSetting", s);
 		}
 
-		// Job 29: 设置 › 邀请好友 shows the invite code and how many shops registered with it; sharing to a friend and to
+		// 设置 › 邀请好友 shows the invite code and how many shops registered with it; sharing to a friend and to
 		// Moments hands a screenshot to WeChat.
 		[Fact]
 		public void InviteAndShare()
