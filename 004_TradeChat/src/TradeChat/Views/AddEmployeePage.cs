@@ -271,7 +271,7 @@ namespace TradeChat .Views
         /// <summary>
         /// 返回上一层
         /// </summary>
-        void lj()
+        void GoBack()
         {
             Navigation.PopModalAsync(false);
         }

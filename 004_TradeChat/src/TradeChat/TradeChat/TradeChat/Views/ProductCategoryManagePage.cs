@@ -273,10 +273,10 @@ namespace TradeChat.Views
         {
             if (list != null && list.Count > 0)
             {
-                var zz = list.FirstOrDefault(p => p.CategoryName == "快拍");
-                if (zz != null)
+                var kuaipai = list.FirstOrDefault(p => p.CategoryName == "快拍");
+                if (kuaipai != null)
                 {
-                    list.Remove(zz);
+                    list.Remove(kuaipai);
                 }
             }
 
