@@ -31,7 +31,7 @@ namespace TradeChat.BLL
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        page.BindListSource(resp.Orders == null ? null : resp.Orders.ToList(), resp.CancelCount, resp.CancelPrice);
+                        page.BindListSource(resp.Orders?.ToList(), resp.CancelCount, resp.CancelPrice);
                     });
                 }
                 else
