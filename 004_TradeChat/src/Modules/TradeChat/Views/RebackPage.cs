@@ -139,6 +139,7 @@ namespace TradeChat.Views
                                  return;
                              }
 
+                             Match matche = null;
                              if (response.StatusCode == HttpStatusCode.OK)
                              {
                                  string result = new StreamReader(response.GetResponseStream()).ReadToEnd();
@@ -148,22 +149,15 @@ namespace TradeChat.Views
                                      return;
                                  }
                                  Regex regex = new Regex(@"<returnstatus>([^<]+)</returnstatus>");
-                                 var matche = regex.Match(result);
-                                 if (!matche.Success || !string.Equals(matche.Groups[1].Value.Trim(), "Success", StringComparison.OrdinalIgnoreCase))
-                                 {
-                                     await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
-                                     CommonFunc.ToastDisplay("反馈提交失败，请稍后重试");
-                                     return;
-                                 }
-                             }
-                             else
-                             {
-                                 await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
-                                 CommonFunc.ToastDisplay("反馈提交失败，请稍后重试");
-                                 return;
+                                 matche = regex.Match(result);
                              }
 
                              await Rg.Plugins.Popup.Services.PopupNavigation.PopAsync();
+                             if (matche == null || !matche.Success || !string.Equals(matche.Groups[1].Value.Trim(), "Success", StringComparison.OrdinalIgnoreCase))
+                             {
+                                 CommonFunc.ToastDisplay("反馈提交失败，请稍后重试");
+                                 return;
+                             }
 
                              await DisplayAlert("提示", "感谢您的反馈，我们将尽快联系为您解决困扰！", "确定");
                              await Navigation.PopModalAsync(false);
