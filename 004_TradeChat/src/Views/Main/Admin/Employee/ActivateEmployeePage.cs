@@ -110,6 +110,12 @@ namespace TradeChat.Views
                 VerticalOptions = LayoutOptions.Center,
                 HorizontalOptions = LayoutOptions.End
             };
+            // 邀请码可以再次发送
+            void AllowResend()
+            {
+                IsSend = true;
+                lbl_resend.IsEnabled = true;
+            }
             lbl_resend.GestureRecognizers.Add(new TapGestureRecognizer {
                     Command = new Command(async () => {
                         if (Utils.isFastClick())
@@ -148,8 +154,7 @@ namespace TradeChat.Views
                                                         {
                                                             lbl_resend.Text = "重发邀请码";
                                                             lbl_resend.TextColor = Color.FromHex("#F4AF69");
-                                                            IsSend = true;
-                                                            lbl_resend.IsEnabled = true;
+                                                            AllowResend();
                                                         });
                                                         return false;
                                                     }
@@ -167,27 +172,23 @@ namespace TradeChat.Views
                                             }
                                             else {
                                                 CommonFunc.ToastDisplay("邀请码发送失败，请稍后重发！");
-                                                IsSend = true;
-                                                lbl_resend.IsEnabled = true;
+                                                AllowResend();
                                             }
                                         }
                                         else {
                                             CommonFunc.ToastDisplay("短信验证码服务异常，请联系管理员！");
-                                            IsSend = true;
-                                            lbl_resend.IsEnabled = true;
+                                            AllowResend();
                                         }
                                     }
                                     else {
-                                        IsSend = true;
-                                        lbl_resend.IsEnabled = true;
+                                        AllowResend();
                                     }
                                 }
                             }
                             catch (Exception ex)
                             {
                                 CommonFunc.ToastDisplay(ex.Message);
-                                IsSend = true;
-                                Device.BeginInvokeOnMainThread(() => { lbl_resend.IsEnabled = true; });
+                                AllowResend();
                             }
                          
                     })
