@@ -71,7 +71,6 @@ namespace TradeChat.Views
 
 					if(num>=MiniValue){
 
-						entry.Text=num.ToString();
 						this.Value=num;
 					}
 				})});
@@ -80,7 +79,6 @@ namespace TradeChat.Views
 
 					int num = this.Value+1;
 
-					entry.Text=num.ToString();
 					this.Value=num;
 				})});
 			
